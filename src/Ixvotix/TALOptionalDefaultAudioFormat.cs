@@ -1,0 +1,12 @@
+namespace Ixvotix
+{
+namespace VideoLab
+{
+namespace Native
+{
+	public class TALOptionalDefaultAudioFormat
+	{
+	}
+}
+}
+}

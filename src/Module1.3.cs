@@ -1,0 +1,596 @@
+using System;
+using System.Runtime.InteropServices;
+
+partial class Module1 {
+
+internal static unsafe void* ReleaseProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* c, uint h) {
+  Module1.bmw(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* c, int P1, long P2, long P3, long P4) {
+  Module1.GetProgressEventTarget((NativeBufferRef*) (c)).Delegate(P1, P2, P3, P4);
+}
+
+internal static unsafe void* ReleaseEventHandlerCallback2(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* c, uint h) {
+  Module1.bna(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeEventHandlerCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* c, int P1) {
+  Module1.GetEventHandlerTarget((NativeBufferList*) (c)).Delegate(P1);
+}
+
+internal static unsafe void* ReleaseTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* c, uint h) {
+  Module1.bne(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* c, int P1, sbyte* P2) {
+  Module1.GetTextCaptionTarget((NativeFrameRef*) (c)).Delegate(P1, new string(P2));
+}
+
+internal static unsafe NativeBufferRef* CreateProgressEventHandle(NativeBufferRef* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeBufferRef* CreateProgressEventHandle(NativeBufferRef* c, NativeBufferRef* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeProgressEventHandle(NativeBufferRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ GetProgressEventTarget(NativeBufferRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe NativeBufferList* CreateEventHandlerHandle(NativeBufferList* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeBufferList* CreateEventHandlerHandle(NativeBufferList* c, NativeBufferList* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeEventHandlerHandle(NativeBufferList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ GetEventHandlerTarget(NativeBufferList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe NativeFrameRef* CreateTextCaptionHandle(NativeFrameRef* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeFrameRef* CreateTextCaptionHandle(NativeFrameRef* c, NativeFrameRef* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeTextCaptionHandle(NativeFrameRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ GetTextCaptionTarget(NativeFrameRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSVideoPreviewDock.TLPCompRegisterClass__* RegisterDSVideoPreviewDockClass(Ixvotix.VideoLab.Native.Call.TVLDSVideoPreviewDock.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLDSVideoPreviewDock", "Ixvotix.VideoLab.DSVideoPreviewDock");
+  return c;
+}
+
+internal static unsafe int ResolveDSVideoPreviewDockFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonDisplayFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplay.TLPCompRegisterClass__* RegisterImageDisplayClass(Ixvotix.VideoLab.Native.Call.TVLImageDisplay.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLImageDisplay", "Ixvotix.VideoLab.ImageDisplay");
+  return c;
+}
+
+internal static unsafe int ResolveImageDisplayFunction2(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonImageDisplayFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplayLayer.TLPCompRegisterClass__* RegisterImageDisplayLayerClass(Ixvotix.VideoLab.Native.Call.TVLImageDisplayLayer.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLImageDisplayLayer", "Ixvotix.VideoLab.ImageDisplayLayer");
+  return c;
+}
+
+internal static unsafe int ResolveImageDisplayLayerFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayFunction2(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicImageDisplayElement.TLPCompRegisterClass__* RegisterBasicImageDisplayElementClass(Ixvotix.VideoLab.Native.Call.TVLBasicImageDisplayElement.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLBasicImageDisplayElement", "Ixvotix.VideoLab.BasicImageDisplayElement");
+  return c;
+}
+
+internal static unsafe int ResolveExternalImageDisplayFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayFunction2(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayElement.TLPCompRegisterClass__* RegisterExternalImageDisplayElementClass(Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayElement.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLExternalImageDisplayElement", "Ixvotix.VideoLab.ExternalImageDisplayElement");
+  return c;
+}
+
+internal static unsafe int ResolveExternalImageDisplayElementFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveExternalImageDisplayFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayMatrixLayer.TLPCompRegisterClass__* RegisterExternalImageDisplayMatrixLayerClass(Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayMatrixLayer.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLExternalImageDisplayMatrixLayer", "Ixvotix.VideoLab.ExternalImageDisplayMatrixLayer");
+  return c;
+}
+
+internal static unsafe int ResolveExternalImageDisplayMatrixLayerFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveExternalImageDisplayFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSBasicVideoPreview.TLPCompRegisterClass__* RegisterDSBasicVideoPreviewClass(Ixvotix.VideoLab.Native.Call.TVLDSBasicVideoPreview.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLDSBasicVideoPreview", "Ixvotix.VideoLab.DSBasicVideoPreview");
+  return c;
+}
+
+internal static unsafe int ResolveDSBasicVideoPreviewFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : 0);
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSVideoPreview.TLPCompRegisterClass__* RegisterDSVideoPreviewClass(Ixvotix.VideoLab.Native.Call.TVLDSVideoPreview.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLDSVideoPreview", "Ixvotix.VideoLab.DSVideoPreview");
+  return c;
+}
+
+internal static unsafe int ResolveDSVideoPreviewFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveDSBasicVideoPreviewFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TALDSAudioPreview.TLPCompRegisterClass__* RegisterDSAudioPreviewClass(Ixvotix.VideoLab.Native.Call.TALDSAudioPreview.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TALDSAudioPreview", "Ixvotix.VideoLab.DSAudioPreview");
+  return c;
+}
+
+internal static unsafe int ResolveDSAudioPreviewFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : 0);
+  return TempResult;
+}
+
+internal static unsafe void* ReleaseMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* c, uint h) {
+  Module1.bos(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* c, int P1, byte P2, int P3, int P4) {
+  Module1.GetMouseMoveEventTarget((NativeFilterRef*) (c)).Delegate(P1, P2, P3, P4);
+}
+
+internal static unsafe void* ReleaseMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* c, uint h) {
+  Module1.bow(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* c, int P1, int P2, byte P3, int P4, int P5) {
+  Module1.GetMouseEventTarget((NativeFilterList*) (c)).Delegate(P1, (Vcl.MouseButton) (P2), P3, P4, P5);
+}
+
+internal static unsafe NativeFilterRef* CreateMouseMoveEventHandle(NativeFilterRef* c, Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeFilterRef* CreateMouseMoveEventHandle(NativeFilterRef* c, NativeFilterRef* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeMouseMoveEventHandle(NativeFilterRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ GetMouseMoveEventTarget(NativeFilterRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ T;
+  T = (Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe NativeFilterList* CreateMouseEventHandle(NativeFilterList* c, Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeFilterList* CreateMouseEventHandle(NativeFilterList* c, NativeFilterList* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeMouseEventHandle(NativeFilterList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ GetMouseEventTarget(NativeFilterList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ T;
+  T = (Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicGenericFilter.TLPCompRegisterClass__* RegisterBasicGenericFilterClass(Ixvotix.VideoLab.Native.Call.TVLBasicGenericFilter.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLBasicGenericFilter", "Ixvotix.VideoLab.BasicGenericFilter");
+  return c;
+}
+
+internal static unsafe int ResolveBasicGenericFilterFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonFilterFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicStartGenericFilter.TLPCompRegisterClass__* RegisterBasicStartGenericFilterClass(Ixvotix.VideoLab.Native.Call.TVLBasicStartGenericFilter.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLBasicStartGenericFilter", "Ixvotix.VideoLab.BasicStartGenericFilter");
+  return c;
+}
+
+internal static unsafe int ResolveBasicStartGenericFilterFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveBasicGenericFilterFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe void* ReleaseFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* c, uint h) {
+  Module1.bpm(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* c, int P1) {
+  Module1.GetFilterEventTarget((NativeStreamRef*) (c)).Delegate(P1);
+}
+
+internal static unsafe void* ReleaseStartNotifyCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* c, uint h) {
+  Module1.bpq(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe NativeStreamRef* CreateFilterEventHandle(NativeStreamRef* c, Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeStreamRef* CreateFilterEventHandle(NativeStreamRef* c, NativeStreamRef* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeFilterEventHandle(NativeStreamRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ GetFilterEventTarget(NativeStreamRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe NativeStreamList* CreateStartNotifyHandle(NativeStreamList* c, Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeStreamList* CreateStartNotifyHandle(NativeStreamList* c, NativeStreamList* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeStartNotifyHandle(NativeStreamList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ GetStartNotifyTarget(NativeStreamList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicGenericGen.TLPCompRegisterClass__* RegisterBasicGenericGenClass(Ixvotix.VideoLab.Native.Call.TVLBasicGenericGen.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLBasicGenericGen", "Ixvotix.VideoLab.BasicGenericGen");
+  return c;
+}
+
+internal static unsafe int ResolveBasicGenericGenFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonGenFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBitmap.TLPCompRegisterClass__* RegisterBitmapClass(Ixvotix.VideoLab.Native.Call.TVLBitmap.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLBitmap", "Ixvotix.VideoLab.Bitmap");
+  return c;
+}
+
+internal static unsafe int ResolveBitmapFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.cbs(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonDisplay.TLPCompRegisterClass__* RegisterCommonDisplayClass(Ixvotix.VideoLab.Native.Call.TVLCommonDisplay.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLCommonDisplay", "Ixvotix.VideoLab.CommonDisplay");
+  return c;
+}
+
+internal static unsafe int ResolveCommonDisplayFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ccc(function_name));
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonImageDisplay.TLPCompRegisterClass__* RegisterCommonImageDisplayClass(Ixvotix.VideoLab.Native.Call.TVLCommonImageDisplay.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLCommonImageDisplay", "Ixvotix.VideoLab.CommonImageDisplay");
+  return c;
+}
+
+internal static unsafe int ResolveCommonImageDisplayFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonDisplayFunction(function_name));
+  return TempResult;
+}
+
+internal static unsafe void* ReleaseCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* c, uint h) {
+  Module1.bqm(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* c, int P1, byte P2, int P3, int P4) {
+  Module1.GetCommonMouseMoveTarget((NativeSampleRef*) (c)).Delegate(P1, P2, P3, P4);
+}
+
+internal static unsafe void* ReleaseCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* c, uint h) {
+  Module1.bqq(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* c, int P1, int P2, byte P3, int P4, int P5) {
+  Module1.GetCommonMouseEventTarget((NativeSampleList*) (c)).Delegate(P1, (Vcl.MouseButton) (P2), P3, P4, P5);
+}
+
+internal static unsafe void* ReleaseCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* c, uint h) {
+  Module1.bqu(c);
+  if ((h & 1) != 0) delete(c);
+  return c;
+}
+
+internal static unsafe void InvokeCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* c, int P1) {
+  Module1.GetCommonEventTarget((NativeTimerRef*) (c)).Delegate(P1);
+}
+
+internal static unsafe NativeSampleRef* CreateCommonMouseMoveHandle(NativeSampleRef* c, Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeSampleRef* CreateCommonMouseMoveHandle(NativeSampleRef* c, NativeSampleRef* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeCommonMouseMoveHandle(NativeSampleRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ GetCommonMouseMoveTarget(NativeSampleRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe NativeSampleList* CreateCommonMouseEventHandle(NativeSampleList* c, Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeSampleList* CreateCommonMouseEventHandle(NativeSampleList* c, NativeSampleList* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeCommonMouseEventHandle(NativeSampleList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ GetCommonMouseEventTarget(NativeSampleList* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe NativeTimerRef* CreateCommonEventHandle(NativeTimerRef* c, Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ t) {
+  IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
+  *((int*) (c)) = (int) (TempHandle);
+  return c;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe NativeTimerRef* CreateCommonEventHandle(NativeTimerRef* c, NativeTimerRef* r) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (r)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
+  return c;
+}
+
+[System.Diagnostics.DebuggerStepThrough]
+internal static unsafe void FreeCommonEventHandle(NativeTimerRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  GCHandle Handle = (GCHandle) (TempHandle);
+  Handle.Free();
+  *((int*) (c)) = (int) (IntPtr.Zero);
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ GetCommonEventTarget(NativeTimerRef* c) {
+  IntPtr TempHandle = (IntPtr) (*((int*) (c)));
+  Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ T;
+  T = (Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_) (((GCHandle) (TempHandle)).Target);
+  return T;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLTransparency.TLPCompRegisterClass__* RegisterTransparencyClass(Ixvotix.VideoLab.Native.Call.TVLTransparency.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLTransparency", "Ixvotix.VideoLab.Transparency");
+  return c;
+}
+
+internal static unsafe int ResolveTransparencyFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : 0);
+  return TempResult;
+}
+
+internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonFilter.TLPCompRegisterClass__* RegisterCommonFilterClass(Ixvotix.VideoLab.Native.Call.TVLCommonFilter.TLPCompRegisterClass__* c) {
+  Vcl.Native.Access.RegisterVclName("TVLCommonFilter", "Ixvotix.VideoLab.CommonFilter");
+  return c;
+}
+
+internal static unsafe int ResolveCommonFilterFunction(sbyte* function_name) {
+  int TempResult;
+  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  TempResult = (int) ((Result != 0)?Result : 0);
+  return TempResult;
+}
+
+}

@@ -1,0 +1,920 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+internal partial class Module1
+{
+	internal static bool HasDllMainReason()
+	{
+		return __native_dllmain_reason != uint.MaxValue;
+	}
+
+	internal static bool IsDllMainProcessAttach()
+	{
+		return __native_dllmain_reason == 1u;
+	}
+
+	internal static bool IsDllMainProcessDetach()
+	{
+		return __native_dllmain_reason == 0u;
+	}
+
+	internal static bool HasVcclritReason()
+	{
+		return __native_vcclrit_reason != uint.MaxValue;
+	}
+
+	internal static bool IsDllMainUnhandled()
+	{
+		if (__native_dllmain_reason == uint.MaxValue)
+		{
+			return true;
+		}
+		if (__native_vcclrit_reason != uint.MaxValue)
+		{
+			return true;
+		}
+		return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
+	}
+
+	internal static unsafe int KeepAliveCookieCallback(void* cookie)
+	{
+		GC.KeepAlive(int.MaxValue);
+		return 0;
+	}
+
+	internal static bool ShouldCleanupRuntime()
+	{
+		return (axd() && !tn) || (axe() && !tp && __native_startup_state == __enative_startup_state.__uninitialized);
+	}
+
+	internal static bool GetIsInitialized()
+	{
+		return to;
+	}
+
+	internal static void ResetExitArmed()
+	{
+		te = 0;
+	}
+
+	internal static void ResetExitHandled()
+	{
+		su = 0;
+	}
+
+	internal static void ClearProgressPending()
+	{
+		sz = false;
+	}
+
+	internal static void ResetHostProgress()
+	{
+		th = b.Progress.State.NotStarted;
+	}
+
+	internal static void ResetLoadProgress()
+	{
+		tc = b.Progress.State.NotStarted;
+	}
+
+	internal static void ResetUnloadProgress()
+	{
+		tk = b.Progress.State.NotStarted;
+	}
+
+	internal static void ResetExitProgress()
+	{
+		sx = b.Progress.State.NotStarted;
+	}
+
+	internal static unsafe void OnDefaultAppDomainLoadFailed(b.LanguageSupport* support)
+	{
+		SetGcHandleTarget((GcHandleSlot*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		axh();
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void OnUnloadEventRegistrationFailed(b.LanguageSupport* support)
+	{
+		SetGcHandleTarget((GcHandleSlot*)support, "The C++ module failed to load during registration for the unload events.\n");
+		bwg(new EventHandler(OnAppDomainExit));
+	}
+
+	internal static void CallAppExitCallback()
+	{
+		_app_exit_callback();
+	}
+
+	internal static unsafe int RunExitCallbacks(void* cookie)
+	{
+		_exit_callback();
+		tn = false;
+		if (ty)
+		{
+			_cexit();
+			__native_startup_state = __enative_startup_state.__uninitialized;
+			ty = false;
+		}
+		tp = false;
+		return 0;
+	}
+
+	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+	[PrePrepareMethod]
+	internal static void OnAppDomainExit(object source, EventArgs arguments)
+	{
+		if (te != 0 && Interlocked.Exchange(ref su, 1) == 0)
+		{
+			bool lastReference = Interlocked.Decrement(ref tq) == 0;
+			_app_exit_callback();
+			if (lastReference)
+			{
+				axy();
+			}
+		}
+	}
+
+	[DebuggerStepThrough]
+	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+	internal static unsafe void ReleaseExitReference(b.LanguageSupport* support, Exception innerException)
+	{
+		try
+		{
+			bool lastReference = Interlocked.Decrement(ref tq) == 0;
+			CallAppExitCallback();
+			if (lastReference)
+			{
+				axy();
+			}
+		}
+		catch (Exception exception)
+		{
+			bwf(innerException, exception);
+		}
+		catch
+		{
+			bwf(innerException, null);
+		}
+	}
+
+	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+	[DebuggerStepThrough]
+	internal static unsafe void LoadNativeModule(b.LanguageSupport* support)
+	{
+		bool referenced = false;
+		RuntimeHelpers.PrepareConstrainedRegions();
+		try
+		{
+			SetGcHandleTarget((GcHandleSlot*)support, "The C++ module failed to load.\n");
+			RuntimeHelpers.PrepareConstrainedRegions();
+			try
+			{
+			}
+			finally
+			{
+				Interlocked.Increment(ref tq);
+				referenced = true;
+			}
+			axv(support);
+		}
+		catch (Exception exception)
+		{
+			if (referenced)
+			{
+				ReleaseExitReference(support, exception);
+			}
+			bwd(GetGcHandleString((GcHandleSlot*)support), exception);
+		}
+		catch
+		{
+			if (referenced)
+			{
+				ReleaseExitReference(support, null);
+			}
+			bwd(GetGcHandleString((GcHandleSlot*)support), (Exception)null);
+		}
+	}
+
+	internal static unsafe b.LanguageSupport* CreateNativeHandleRef(b.LanguageSupport* support)
+	{
+		AllocGcHandle((GcHandleSlot*)support);
+		return support;
+	}
+
+	internal static unsafe void FreeNativeHandleRef(b.LanguageSupport* support)
+	{
+		FreeGcHandle((GcHandleSlot*)support);
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe GcHandleSlot* AllocGcHandle(GcHandleSlot* slot)
+	{
+		*(IntPtr*)slot = (IntPtr)GCHandle.Alloc(null);
+		return slot;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void FreeGcHandle(GcHandleSlot* slot)
+	{
+		GCHandle handle = (GCHandle)(*(IntPtr*)slot);
+		handle.Free();
+		*(IntPtr*)slot = IntPtr.Zero;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe GcHandleSlot* SetGcHandleTarget(GcHandleSlot* slot, string text)
+	{
+		GCHandle handle = (GCHandle)(*(IntPtr*)slot);
+		handle.Target = text;
+		return slot;
+	}
+
+	internal static unsafe string GetGcHandleString(GcHandleSlot* slot)
+	{
+		GCHandle handle = (GCHandle)(*(IntPtr*)slot);
+		return (string)handle.Target;
+	}
+
+	internal static unsafe std._Container_base_aux* AssignContainerBase(std._Container_base_aux* target, std._Container_base_aux* source)
+	{
+		return target;
+	}
+
+	internal static unsafe sbyte* GetLogicErrorWhat(std.logic_error* error)
+	{
+		return bwl((std.af*)((byte*)error + 12));
+	}
+
+	internal static unsafe sbyte* GetRuntimeErrorWhat(std.runtime_error* error)
+	{
+		return bwl((std.af*)((byte*)error + 12));
+	}
+
+	internal static unsafe void _AtModuleExit_m(delegate*<void> pf)
+	{
+		if (_atexit_m_appdomain(pf) != 0)
+		{
+			abort();
+		}
+	}
+
+	internal static unsafe std._Fac_node* InitFacNode(std._Fac_node* node, std._Fac_node* _Nextarg, std.locale.facet* _Facptrarg)
+	{
+		*(std._Fac_node**)node = _Nextarg;
+		*(std.locale.facet**)((byte*)node + 4) = _Facptrarg;
+		return node;
+	}
+
+	internal static unsafe void _Fac_tidy_m()
+	{
+		int lockId = 0;
+		bool locked = false;
+		RuntimeHelpers.PrepareConstrainedRegions();
+		try
+		{
+			RuntimeHelpers.PrepareConstrainedRegions();
+			try
+			{
+			}
+			finally
+			{
+				bwn(lockId);
+				locked = true;
+			}
+			while (vu != null)
+			{
+				std._Fac_node* node = vu;
+				vu = *(std._Fac_node**)vu;
+				DestroyFacNode(node, 1u);
+			}
+		}
+		finally
+		{
+			if (locked)
+			{
+				bwo(lockId);
+			}
+		}
+	}
+
+	internal static unsafe void* DestroyFacNode(std._Fac_node* node, uint flags)
+	{
+		azb(node);
+		if ((flags & 1u) != 0u)
+		{
+			delete((void*)node);
+		}
+		return (void*)node;
+	}
+
+	internal static unsafe void AddFacet(std.locale.facet* facet)
+	{
+		if (vu == null)
+		{
+			_AtModuleExit_m(&_Fac_tidy_m);
+		}
+		std._Fac_node* node = (std._Fac_node*)@new(8u);
+		bool constructed = false;
+		std._Fac_node* created;
+		try
+		{
+			created = node != null ? InitFacNode(node, vu, facet) : null;
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)node);
+			}
+		}
+		vu = created;
+	}
+
+	internal static unsafe NativeValue* AssignBa(NativeValue* target, NativeValue* source)
+	{
+		return target;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe ValueType GetSyncObject()
+	{
+		if (xj != null)
+		{
+			IntPtr pointer = new IntPtr(xj);
+			return GCHandle.FromIntPtr(pointer);
+		}
+		return null;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void SetSyncObject(object value)
+	{
+		xj = null;
+		azi(value);
+	}
+
+	[DebuggerStepThrough]
+	internal static bool HasSyncObject()
+	{
+		return azj() != null;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void EnsureSyncObjectAndIncrement()
+	{
+		if (!HasSyncObject())
+		{
+			object sync = new object();
+			xj = null;
+			azi(sync);
+			xk = 0;
+		}
+		xk = xk + 1;
+	}
+
+	[DebuggerStepThrough]
+	internal static void DecrementLockDepth()
+	{
+		xk = xk - 1;
+		if (xk == 0)
+		{
+			azk();
+		}
+	}
+
+	[DebuggerStepThrough]
+	internal static void MonitorEnterSync()
+	{
+		Monitor.Enter(azj());
+	}
+
+	[DebuggerStepThrough]
+	internal static void MonitorExitSync()
+	{
+		Monitor.Exit(azj());
+	}
+
+	[DebuggerStepThrough]
+	internal static bool TryEnterSyncIfPresent()
+	{
+		bool entered = false;
+		if (HasSyncObject())
+		{
+			Monitor.Enter(azj());
+			entered = true;
+		}
+		return entered;
+	}
+
+	[DebuggerStepThrough]
+	internal static bool TryExitSyncIfPresent()
+	{
+		bool exited = false;
+		if (HasSyncObject())
+		{
+			Monitor.Exit(azj());
+			exited = true;
+		}
+		return exited;
+	}
+
+	[DebuggerStepThrough]
+	internal static bool EnsureSyncAndReturnPresent()
+	{
+		EnsureSyncObjectAndIncrement();
+		return HasSyncObject();
+	}
+
+	[DebuggerStepThrough]
+	internal static void ReleaseLockDepth()
+	{
+		xk = xk - 1;
+		if (xk == 0)
+		{
+			azk();
+		}
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe int _initatexit_m()
+	{
+		int result = 0;
+		if (EnsureSyncAndReturnPresent())
+		{
+			IntPtr block = Marshal.AllocHGlobal(128);
+			xh = (delegate*<void>*)_encode_pointer(block.ToPointer());
+			xi = xh;
+			xg = 32u;
+			result = 1;
+		}
+		return result;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe int _initatexit_app_domain()
+	{
+		if (EnsureSyncAndReturnPresent())
+		{
+			IntPtr block = Marshal.AllocHGlobal(128);
+			__onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(block.ToPointer());
+			__onexitend_app_domain = __onexitbegin_app_domain;
+			__exit_list_size_app_domain = 32u;
+		}
+		return 1;
+	}
+
+	[DebuggerStepThrough]
+	internal static ModuleHandle GetThisModuleHandle()
+	{
+		return typeof(b.ThisModule).Module.ModuleHandle;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe delegate*<void*> ResolveMethodPointer(delegate*<void*> methodToken)
+	{
+		ModuleHandle module = GetThisModuleHandle();
+		RuntimeMethodHandle method = module.ResolveMethodHandle((int)(void*)methodToken);
+		IntPtr pointer = method.GetFunctionPointer();
+		return (delegate*<void*>)pointer.ToPointer();
+	}
+
+	internal static unsafe void* GetBufferDataPointer(TSLVCSimpleGenericBuffer* buffer)
+	{
+		return *(byte**)((byte*)buffer + 4) + 12;
+	}
+
+	internal static unsafe void ReleaseMediaBuffer(TMLVCSimpleMediaBuffer* buffer)
+	{
+		bce((TSLVCSimpleGenericBuffer*)buffer);
+	}
+
+	internal static unsafe void ReleaseAudioBuffer(TALVCSimpleAudioBuffer* buffer)
+	{
+		ReleaseMediaBuffer((TMLVCSimpleMediaBuffer*)buffer);
+	}
+
+	internal static double pow(double _X, int _Y)
+	{
+		return PowerInt(_X, _Y);
+	}
+
+	internal static double PowerInt(double _X, int _Y)
+	{
+		uint exponent = _Y >= 0 ? (uint)_Y : (uint)(-_Y);
+		double result = 1d;
+		while (true)
+		{
+			if ((exponent & 1u) != 0u)
+			{
+				result = result * _X;
+			}
+			exponent = exponent >> 1;
+			if (exponent == 0u)
+			{
+				break;
+			}
+			_X = _X * _X;
+		}
+		return _Y < 0 ? 1d / result : result;
+	}
+
+	internal static unsafe void* GetBlockBufferData(TSLVCSimpleBlockBuffer* buffer)
+	{
+		return (void*)bay((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe void ReleaseMemoryBuffer(TSLVCMemoryBuffer* buffer)
+	{
+		bce((TSLVCSimpleGenericBuffer*)buffer);
+	}
+
+	internal static unsafe void ReleaseBlockBuffer(TSLVCSimpleBlockBuffer* buffer)
+	{
+		ReleaseMemoryBuffer((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe double* GetRealBufferData(TSLVCSimpleRealBuffer* buffer)
+	{
+		return (double*)bay((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe void ReleaseRealBuffer(TSLVCSimpleRealBuffer* buffer)
+	{
+		ReleaseMemoryBuffer((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe void* GetRealMatrixData(TSLVCSimpleRealMatrixBuffer* buffer)
+	{
+		return *(byte**)((byte*)buffer + 4) + 16;
+	}
+
+	internal static unsafe void ReleaseRealMatrixBuffer(TSLVCSimpleRealMatrixBuffer* buffer)
+	{
+		bce((TSLVCSimpleGenericBuffer*)buffer);
+	}
+
+	internal static unsafe int* GetIntegerBufferData(TSLVCSimpleIntegerBuffer* buffer)
+	{
+		return (int*)bay((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe void ReleaseIntegerBuffer(TSLVCSimpleIntegerBuffer* buffer)
+	{
+		ReleaseMemoryBuffer((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe Ixvotix.SignalLab.RealComplex* GetComplexBufferData(TSLVCSimpleComplexBuffer* buffer)
+	{
+		return (Ixvotix.SignalLab.RealComplex*)bay((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe void ReleaseComplexBuffer(TSLVCSimpleComplexBuffer* buffer)
+	{
+		ReleaseMemoryBuffer((TSLVCMemoryBuffer*)buffer);
+	}
+
+	internal static unsafe void DisposeGenericBuffer(TSLVCSimpleGenericBuffer* buffer)
+	{
+	}
+
+	internal static unsafe int ResolveVclFunction(sbyte* function_name)
+	{
+		int address = VCL_GetFunction(bco(), function_name);
+		if (address != 0)
+		{
+			return address;
+		}
+		return ResolveCommonFilterFunction(function_name);
+	}
+
+	internal static unsafe void ProcessDataNativeCallback(Ixvotix.VideoLab.Native.SLGenericFilter._CALLBACK_ProcessDataEvent_* callback, int Sender, TSLUniVCBufferProxy* BufferIn, TSLUniVCBufferProxy* BufferOut, int* SendOutputData)
+	{
+		Ixvotix.VideoLab.VideoProcessDataEventArgs args = new Ixvotix.VideoLab.VideoProcessDataEventArgs(new Ixvotix.VideoLab.VideoBuffer(BufferIn), new Ixvotix.VideoLab.VideoBuffer(BufferOut), *SendOutputData != 0);
+		GetProcessDataEvent((NativeRefHandle*)callback).Invoke(GetObjectHandleTarget((NativeCopyHandle*)((byte*)callback + 4)), args);
+		*SendOutputData = args.SendOutputData ? 1 : 0;
+	}
+
+	internal static unsafe void* ReleaseProcessDataCallback(Ixvotix.VideoLab.Native.SLGenericFilter._CALLBACK_ProcessDataEvent_* callback, uint flags)
+	{
+		bcx(callback);
+		if ((flags & 1u) != 0u)
+		{
+			delete((void*)callback);
+		}
+		return (void*)callback;
+	}
+
+	internal static unsafe NativeRefHandle* CreateProcessDataHandle(NativeRefHandle* handle, Ixvotix.VideoLab.VideoProcessDataEvent handler)
+	{
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(handler);
+		return handle;
+	}
+
+	internal static unsafe NativeRefHandle* CopyProcessDataHandle(NativeRefHandle* handle, NativeRefHandle* source)
+	{
+		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+		return handle;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void FreeProcessDataHandle(NativeRefHandle* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		gcHandle.Free();
+		*(IntPtr*)handle = IntPtr.Zero;
+	}
+
+	internal static unsafe Ixvotix.VideoLab.VideoProcessDataEvent GetProcessDataEvent(NativeRefHandle* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		return (Ixvotix.VideoLab.VideoProcessDataEvent)gcHandle.Target;
+	}
+
+	internal static unsafe NativeCopyHandle* CreateObjectHandle(NativeCopyHandle* handle, object target)
+	{
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(target);
+		return handle;
+	}
+
+	internal static unsafe NativeCopyHandle* CopyObjectHandle(NativeCopyHandle* handle, NativeCopyHandle* source)
+	{
+		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+		return handle;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void FreeObjectHandle(NativeCopyHandle* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		gcHandle.Free();
+		*(IntPtr*)handle = IntPtr.Zero;
+	}
+
+	internal static unsafe object GetObjectHandleTarget(NativeCopyHandle* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		return gcHandle.Target;
+	}
+
+	internal static unsafe int ResolveVclFunctionOrDefault(sbyte* function_name)
+	{
+		int address = VCL_GetFunction(bco(), function_name);
+		if (address != 0)
+		{
+			return address;
+		}
+		return ResolveBasicGenericGenFunction(function_name);
+	}
+
+	internal static unsafe void GenerateNativeCallback(Ixvotix.VideoLab.Native.VLGenericGen._CALLBACK_GenerateEvent_* callback, int Sender, TSLUniVCBufferProxy* BufferOut, int* Populated, int* Finished)
+	{
+		Ixvotix.VideoLab.VideoGenerateEventArgs args = new Ixvotix.VideoLab.VideoGenerateEventArgs(new Ixvotix.VideoLab.VideoBuffer(BufferOut), *Populated != 0, *Finished != 0);
+		GetGenerateEvent((NativeValueHolder*)callback).Invoke(GetObjectHandleTarget((NativeCopyHandle*)((byte*)callback + 4)), args);
+		*Populated = args.Populated ? 1 : 0;
+		*Finished = args.Finished ? 1 : 0;
+	}
+
+	internal static unsafe void* ReleaseGenerateCallback(Ixvotix.VideoLab.Native.VLGenericGen._CALLBACK_GenerateEvent_* callback, uint flags)
+	{
+		bdi(callback);
+		if ((flags & 1u) != 0u)
+		{
+			delete((void*)callback);
+		}
+		return (void*)callback;
+	}
+
+	internal static unsafe NativeValueHolder* CreateGenerateHandle(NativeValueHolder* handle, Ixvotix.VideoLab.VideoGenerateEvent handler)
+	{
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(handler);
+		return handle;
+	}
+
+	internal static unsafe NativeValueHolder* CopyGenerateHandle(NativeValueHolder* handle, NativeValueHolder* source)
+	{
+		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+		return handle;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void FreeGenerateHandle(NativeValueHolder* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		gcHandle.Free();
+		*(IntPtr*)handle = IntPtr.Zero;
+	}
+
+	internal static unsafe Ixvotix.VideoLab.VideoGenerateEvent GetGenerateEvent(NativeValueHolder* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		return (Ixvotix.VideoLab.VideoGenerateEvent)gcHandle.Target;
+	}
+
+	internal static unsafe int GetObject(void* handle, int size, void* buffer)
+	{
+		return GetObjectW(handle, size, buffer);
+	}
+
+	internal static unsafe void ReleaseImageBuffer(TVLVCSimpleImageBuffer* buffer)
+	{
+		ReleaseMediaBuffer((TMLVCSimpleMediaBuffer*)buffer);
+	}
+
+	internal static int BytesPerScanLine(int PixelsPerScanline, int BitsPerPixel, int Alignment)
+	{
+		Alignment = Alignment - 1;
+		int result = (PixelsPerScanline * BitsPerPixel + Alignment) & ~Alignment;
+		result = result / 8;
+		return result;
+	}
+
+	internal static unsafe void ResetImageFlag(TVLVCSimpleImageBuffer* buffer)
+	{
+		*((sbyte*)buffer + 24) = 0;
+	}
+
+	internal static unsafe int GetImageByteSize(TVLVCSimpleImageBuffer* buffer)
+	{
+		return bdy(buffer) * bdz(buffer) * (int)bdx(buffer);
+	}
+
+	internal static unsafe int GetImageStrideBytes(TVLVCSimpleImageBuffer* buffer)
+	{
+		return bfk(buffer) * (int)bdx(buffer);
+	}
+
+	internal static unsafe void CopyImageToBuffer(TVLVCSimpleImageBuffer* buffer, void* ptr, int stride)
+	{
+		int height = bdz(buffer);
+		int imageStride = bfk(buffer) * (int)bdx(buffer);
+		int rowBytes = bdy(buffer) * (int)bdx(buffer);
+		byte* data = bdm(buffer);
+		for (int row = 0; row < height; row++)
+		{
+			memcpy((byte*)ptr + stride * row, data + imageStride * row, (uint)rowBytes);
+		}
+	}
+
+	internal static unsafe void CopyImageFromBuffer(TVLVCSimpleImageBuffer* buffer, void* ptr, int stride)
+	{
+		int height = bdz(buffer);
+		int imageStride = bfk(buffer) * (int)bdx(buffer);
+		int rowBytes = bdy(buffer) * (int)bdx(buffer);
+		byte* data = bdm(buffer);
+		for (int row = 0; row < height; row++)
+		{
+			memcpy(data + imageStride * row, (byte*)ptr + stride * row, (uint)rowBytes);
+		}
+	}
+
+	internal static unsafe void IncrementGenericRefCount(TSLVCSimpleGenericBuffer* buffer)
+	{
+		InterlockedIncrement((int*)((byte*)buffer + 8));
+	}
+
+	internal static unsafe Ixvotix.VideoLab.Native.Call.TVLASFPlayer.TLPCompRegisterClass__* RegisterTVLASFPlayer(Ixvotix.VideoLab.Native.Call.TVLASFPlayer.TLPCompRegisterClass__* registration)
+	{
+		Vcl.Native.Access.RegisterVclName("TVLASFPlayer", "Ixvotix.VideoLab.ASFPlayer");
+		return registration;
+	}
+
+	internal static unsafe int ResolveVclFunctionWithLookup(sbyte* function_name)
+	{
+		int address = VCL_GetFunction(bcn(), function_name);
+		if (address != 0)
+		{
+			return address;
+		}
+		return bwx(function_name);
+	}
+
+	internal static unsafe Ixvotix.VideoLab.Native.Call.TVLAVILogger.TLPCompRegisterClass__* RegisterTVLAVILogger(Ixvotix.VideoLab.Native.Call.TVLAVILogger.TLPCompRegisterClass__* registration)
+	{
+		Vcl.Native.Access.RegisterVclName("TVLAVILogger", "Ixvotix.VideoLab.AVILogger");
+		return registration;
+	}
+
+	internal static unsafe int ResolveVclFunctionWithSearch(sbyte* function_name)
+	{
+		int address = VCL_GetFunction(bcn(), function_name);
+		if (address != 0)
+		{
+			return address;
+		}
+		return ResolveCommonLoggerFunction(function_name);
+	}
+
+	internal static unsafe void* ReleaseAviLoggerErrorCallback(Ixvotix.VideoLab.Native.VLAVILogger._CALLBACK_ErrorEvent_* callback, uint flags)
+	{
+		bhf(callback);
+		if ((flags & 1u) != 0u)
+		{
+			delete((void*)callback);
+		}
+		return (void*)callback;
+	}
+
+	internal static unsafe NativeSlotHandle* CreateErrorEventHandle(NativeSlotHandle* handle, Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_ handler)
+	{
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(handler);
+		return handle;
+	}
+
+	internal static unsafe NativeSlotHandle* CopyErrorEventHandle(NativeSlotHandle* handle, NativeSlotHandle* source)
+	{
+		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
+		return handle;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe void FreeErrorEventHandle(NativeSlotHandle* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		gcHandle.Free();
+		*(IntPtr*)handle = IntPtr.Zero;
+	}
+
+	internal static unsafe Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_ GetErrorEventBase(NativeSlotHandle* handle)
+	{
+		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
+		return (Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_)gcHandle.Target;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe NativeCopyHandle* CreateNullObjectHandle(NativeCopyHandle* handle)
+	{
+		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(null);
+		return handle;
+	}
+
+	internal static unsafe Ixvotix.VideoLab.Native.Call.TVLAVIPlayerSegment.TLPCompRegisterClass__* RegisterTVLAVIPlayerSegment(Ixvotix.VideoLab.Native.Call.TVLAVIPlayerSegment.TLPCompRegisterClass__* registration)
+	{
+		Vcl.Native.Access.RegisterVclName("TVLAVIPlayerSegment", "Ixvotix.VideoLab.AVIPlayerSegment");
+		return registration;
+	}
+
+	internal static unsafe int ResolveVclPlayerFunction(sbyte* function_name)
+	{
+		int address = VCL_GetFunction(bcn(), function_name);
+		if (address != 0)
+		{
+			return address;
+		}
+		return 0;
+	}
+
+	internal static unsafe Ixvotix.VideoLab.Native.Call.TVLAVIPlayer.TLPCompRegisterClass__* RegisterTVLAVIPlayer(Ixvotix.VideoLab.Native.Call.TVLAVIPlayer.TLPCompRegisterClass__* registration)
+	{
+		Vcl.Native.Access.RegisterVclName("TVLAVIPlayer", "Ixvotix.VideoLab.AVIPlayer");
+		return registration;
+	}
+
+	internal static unsafe int ResolveVclPlayerFunctionAlt(sbyte* function_name)
+	{
+		int address = VCL_GetFunction(bcn(), function_name);
+		if (address != 0)
+		{
+			return address;
+		}
+		return 0;
+	}
+
+	internal static unsafe void* ReleaseProgressCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback, uint flags)
+	{
+		bhs(callback);
+		if ((flags & 1u) != 0u)
+		{
+			delete((void*)callback);
+		}
+		return (void*)callback;
+	}
+
+	internal static unsafe void OnProgressNativeCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback, int P1, long P2, long P3, long P4)
+	{
+		GetProgressEvent((NativeCounterHandle*)callback).Delegate(P1, P2, P3, P4);
+	}
+
+	internal static unsafe void* ReleaseEventHandlerCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback, uint flags)
+	{
+		bhw(callback);
+		if ((flags & 1u) != 0u)
+		{
+			delete((void*)callback);
+		}
+		return (void*)callback;
+	}
+
+	internal static unsafe void OnEventHandlerNativeCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback, int P1)
+	{
+		GetEventHandler((NativeBufferHandle*)callback).Delegate(P1);
+	}
+}
