@@ -309,6 +309,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// </summary>
    public unsafe void Copy( VideoBuffer Src ) {
       Module1.bcf(((TSLVCSimpleGenericBuffer*)( pPasBuffer )), ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer )));
+      PopulateCahces();
    }
    /// <summary>
    /// Two-source form: this buffer is passed first as the destination, followed by Src1 and Src2.
@@ -316,6 +317,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// </summary>
    public unsafe void Add( VideoBuffer Src1, VideoBuffer Src2 ) {
       Module1.bep((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      PopulateCahces();
    }
    /// <summary>
    /// One-source form: this buffer is passed together with Src to Module1.bep, and the caches are
@@ -365,6 +367,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// </summary>
    public unsafe void Multiply( VideoBuffer Src1, VideoBuffer Src2 ) {
       Module1.bet((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      PopulateCahces();
    }
    public unsafe void Multiply( VideoBuffer Src ) {
       Module1.bet((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
@@ -384,9 +387,11 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// </summary>
    public unsafe void MultiplyScale( VideoBuffer Src1, VideoBuffer Src2 ) {
       Module1.bev((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      PopulateCahces();
    }
    public unsafe void MultiplyScale( VideoBuffer Src ) {
       Module1.bev((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      PopulateCahces();
    }
    public unsafe void MultiplyScale( uint AValue ) {
       Module1.beu((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
@@ -482,10 +487,11 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       RShiftValue( AValue );
    }
    /// <summary>
-   /// Calls Module1.chl with AColor only, the same call as the colour-only overload below.
+   /// The colour-and-alpha form goes to Module1.bfi with the value form, while the colour-only
+   /// form goes to Module1.chl.
    /// </summary>
    public unsafe void RShift( uint AColor, byte AAlpha ) {
-      Module1.chl((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.bfi((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
    public unsafe void RShift( uint AColor ) {
@@ -529,7 +535,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       AndValue( AValue );
    }
    public unsafe void And( uint AColor, byte AAlpha ) {
-      Module1.chh((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.bfb((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
    public unsafe void And( uint AColor ) {
@@ -676,7 +682,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       var vRect = new Rectangle( 0, 0, ABitmap.Width, ABitmap.Height );
       // The stride from the locked data lets the copy step through the bitmap's rows, whatever
       // padding they have.
-      System.Drawing.Imaging.BitmapData vBD = ABitmap.LockBits( vRect, System.Drawing.Imaging.ImageLockMode.WriteOnly, ABitmap.PixelFormat );
+      System.Drawing.Imaging.BitmapData vBD = ABitmap.LockBits( vRect, System.Drawing.Imaging.ImageLockMode.ReadOnly, ABitmap.PixelFormat );
       IntPtr vPtr = vBD.Scan0;
       Module1.CopyImageFromBuffer( (TVLVCSimpleImageBuffer*)pPasBuffer, vPtr.ToPointer(), vBD.Stride);
 
@@ -755,13 +761,13 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
             // Fallback path for the remaining formats or channels: each index is routed to a
             // Module1 getter, and an index outside 0 to 3 returns 0.
             case 0: 
-               LResult = GetRed( x, y );
+               LResult = GetBlue( x, y );
             break;
             case 1:
                LResult = GetGreen( x, y );
             break;
             case 2:
-               LResult = GetBlue( x, y );
+               LResult = GetRed( x, y );
             break;
             case 3:
                LResult = GetAlpha( x, y );
@@ -790,13 +796,13 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       else
          switch ( AColorIndex ) {
             case 0: 
-               SetRed( x, y, AValue );
+               SetBlue( x, y, AValue );
             break;
             case 1:
                SetGreen( x, y, AValue );
             break;
             case 2:
-               SetBlue( x, y, AValue );
+               SetRed( x, y, AValue );
             break;
             case 3:
                SetAlpha( x, y, AValue );
