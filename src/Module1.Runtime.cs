@@ -21,17 +21,31 @@ internal partial class Module1
 	static readonly object LockitLock = new object();
 
 	[ModuleInitializer]
-	internal static unsafe void StartModule()
+	internal static void StartModule()
 	{
-		b.LanguageSupport support;
-		CreateNativeHandleRef(&support);
-		try
+		ModuleStart.Ensure();
+	}
+
+	// Mono lets other threads into the module while its initializer still runs; a type
+	// initializer makes them wait, so the start runs in one and the library's entry ensures it.
+	static class ModuleStart
+	{
+		static unsafe ModuleStart()
 		{
-			LoadNativeModule(&support);
+			b.LanguageSupport support;
+			CreateNativeHandleRef(&support);
+			try
+			{
+				LoadNativeModule(&support);
+			}
+			finally
+			{
+				FreeNativeHandleRef(&support);
+			}
 		}
-		finally
+
+		internal static void Ensure()
 		{
-			FreeNativeHandleRef(&support);
 		}
 	}
 
@@ -206,52 +220,16 @@ internal partial class Module1
 	[DllImport("gdi32.dll")]
 	internal static extern unsafe int GetObjectW(void* handle, int size, void* buffer);
 
-	// Resolvers of base classes that live in other libraries.
-
-	internal static unsafe int ResolveBaseAudioCaptureDeviceFunction(sbyte* function_name)
-	{
-		return VCL_GetFunction(GetLibraryHandle(), function_name);
-	}
-
-	internal static unsafe int ResolveBaseAudioFormatFunction(sbyte* function_name)
-	{
-		return VCL_GetFunction(GetLibraryHandle(), function_name);
-	}
-
-	internal static unsafe int ResolveBaseCaptureDeviceFunction(sbyte* function_name)
-	{
-		return VCL_GetFunction(GetLibraryHandle(), function_name);
-	}
-
-	internal static unsafe int ResolveBaseCaptureGraphFunction(sbyte* function_name)
-	{
-		return VCL_GetFunction(GetLibraryHandle(), function_name);
-	}
-
-	internal static unsafe int ResolveBaseDeviceItemFunction(sbyte* function_name)
-	{
-		return VCL_GetFunction(GetLibraryHandle(), function_name);
-	}
-
-	internal static unsafe int bwx(sbyte* function_name)
-	{
-		return VCL_GetFunction(bcn(), function_name);
-	}
-
-	internal static unsafe int cbs(sbyte* function_name)
-	{
-		return VCL_GetFunction(bcn(), function_name);
-	}
-
-	internal static unsafe int ccc(sbyte* function_name)
-	{
-		return VCL_GetFunction(bcn(), function_name);
-	}
-
-	internal static unsafe int ccp(sbyte* function_name)
-	{
-		return VCL_GetFunction(bcn(), function_name);
-	}
+	// Resolvers of base classes that live in other libraries: the terminal lookup.
+	internal static unsafe int ResolveBaseAudioCaptureDeviceFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int ResolveBaseAudioFormatFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int ResolveBaseCaptureDeviceFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int ResolveBaseCaptureGraphFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int ResolveBaseDeviceItemFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int bwx(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int cbs(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int ccc(sbyte* function_name) => ResolveLibraryFunction(function_name);
+	internal static unsafe int ccp(sbyte* function_name) => ResolveLibraryFunction(function_name);
 
 	// The DirectShow compression item classes derive from the plain ones.
 

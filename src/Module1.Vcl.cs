@@ -11,6 +11,7 @@ internal partial class Module1
 
 	internal static int GetLibraryHandle()
 	{
+		ModuleStart.Ensure();
 		if (LibraryHandle == 0)
 		{
 			LibraryHandle = Vcl.Native.Access.VCL_LoadLibrary(VclLibraryName);
@@ -93,5 +94,21 @@ internal partial class Module1
 		{
 			Marshal.FreeHGlobal(text);
 		}
+	}
+
+	// A flag set's current value: read through its getter function where it has one.
+	internal static int ReadFlags(int getter, int handle, int value)
+	{
+		return getter != 0 ? Convert.ToInt32(Vcl.Native.Access.VCL_CallFunction(getter, handle)) : value;
+	}
+
+	// Stores a flag set's value, handing it to its setter function where it has one.
+	internal static int WriteFlags(int setter, int handle, int value)
+	{
+		if (setter != 0)
+		{
+			Vcl.Native.Access.VCL_CallFunction(setter, handle, value);
+		}
+		return value;
 	}
 }

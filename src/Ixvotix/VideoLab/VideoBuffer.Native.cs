@@ -1,6 +1,6 @@
 // VideoBuffer's pixel setters (a write may give the buffer its own data, so they refresh the
-// caches), and the proxies through which filters and displays receive the
-// buffer: the native buffer is its own proxy.
+// caches), and the proxies through which filters and displays receive the buffer: the native
+// buffer is its own proxy.
 namespace Ixvotix.VideoLab
 {
 public partial class VideoBuffer {
