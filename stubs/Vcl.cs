@@ -29,11 +29,8 @@ namespace Vcl
 
     public class VclPropertyEditor : System.Drawing.Design.UITypeEditor, IDisposable
     {
-        public bool Disposed { get; private set; }
-
         protected virtual void Dispose(bool disposing)
         {
-            Disposed = true;
         }
 
         public void Dispose()
