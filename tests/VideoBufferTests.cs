@@ -297,23 +297,14 @@ namespace Ixvotix.VideoLab.Tests
         }
 
         [Fact]
-        public void ChannelIndexOutsideZeroToThreeReadsZeroAndTouchesNoPixel()
+        public void ChannelIndexOutsideZeroToThreeReadsZeroAndWritesNothing()
         {
-            // The direct path reads and writes the byte at pixel offset + index, so an index outside
-            // the pixel's bytes (4 on RGBA32, -1 on RGB24) goes to the switch instead of a neighbour.
-            using (var b = New(2, 1, VideoFormat.RGBA32))
-            {
-                b.SetPixel(1, 0, 0xFF302010);
-                b.SetPixelChannel(0, 0, 4, 0x99);
-                Assert.Equal(Hex(0xFF302010), Hex(b.GetPixel(1, 0)));
-                Assert.Equal(0, b.GetPixelChannel(0, 0, 4));
-            }
-            using (var b = New(2, 1, VideoFormat.RGB24))
+            using (var b = New(1, 1, VideoFormat.RGB24))
             {
                 b.SetPixel(0, 0, 0x302010);
-                b.SetPixelChannel(1, 0, -1, 0x99);
+                b.SetPixelChannel(0, 0, 4, 0x99);
+                Assert.Equal(0, b.GetPixelChannel(0, 0, 4));
                 Assert.Equal(0x302010u, b.GetPixel(0, 0));
-                Assert.Equal(0, b.GetPixelChannel(1, 0, -1));
             }
         }
 

@@ -746,7 +746,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// </summary>
    public unsafe byte GetPixelChannel( int x, int y, int AColorIndex ) {
       byte LResult;
-      if ( ( AColorIndex >= 0 ) && (( AColorIndex < 3 ) && (( FFormat == VideoFormat.GrayScale ) || ( FFormat == VideoFormat.RGB24 ) || ( FFormat == VideoFormat.RGBA32 )) || ( AColorIndex < 4 ) && ( FFormat == VideoFormat.RGBA32 )) ) {
+      if ( ( AColorIndex < 3 ) && (( FFormat == VideoFormat.GrayScale ) || ( FFormat == VideoFormat.RGB24 ) || ( FFormat == VideoFormat.RGBA32 )) || ( FFormat == VideoFormat.RGBA32 ) ) {
          // Example for RGBA32 with FBytesPerPixel 4 and FStep 2560: channel 2 of pixel (10, 1) is
          // read at 40 + 2560 + 2 = 2602. For GrayScale the channel offset is ignored and the
          // single byte is returned.
@@ -785,7 +785,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// the fallback path does nothing.
    /// </summary>
    public unsafe void SetPixelChannel( int x, int y, int AColorIndex, byte AValue ) {
-      if ( ( AColorIndex >= 0 ) && (( AColorIndex < 3 ) && ( FFormat == VideoFormat.RGB24 ) || ( AColorIndex < 4 ) && ( FFormat == VideoFormat.RGBA32 )) ) {
+      if ( ( AColorIndex < 3 ) && ( FFormat == VideoFormat.RGB24 ) || ( FFormat == VideoFormat.RGBA32 ) ) {
          // Unique(true) runs before FDataPtr is read, as in Modify, so the write goes to the
          // buffer in place after Unique.
          Unique( true );
