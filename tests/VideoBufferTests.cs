@@ -247,15 +247,17 @@ namespace Ixvotix.VideoLab.Tests
         // The branches: direct reads and writes, and the native fallback, by format.
 
         [Fact]
-        public void Rgba32ChannelsAreItsBytesAndRgb24AlphaGoesNative()
+        public void Rgba32ChannelsAreItsBytesAndRgb24AlphaAndOtherIndexesGoNative()
         {
             using (var b = New(1, 1, VideoFormat.RGB24))
             {
                 // An RGB24 pixel has no alpha byte: index 3 goes to the native functions, which keep
-                // it opaque and set nothing.
+                // it opaque and set nothing; an index outside 0 to 3 reads 0 and writes nothing.
                 b.SetPixel(0, 0, 0x302010);
                 b.SetPixelChannel(0, 0, 3, 0x10);
+                b.SetPixelChannel(0, 0, 4, 0x99);
                 Assert.Equal(0xFF, b.GetPixelChannel(0, 0, 3));
+                Assert.Equal(0, b.GetPixelChannel(0, 0, 4));
                 Assert.Equal(0x302010u, b.GetPixel(0, 0));
             }
             using (var b = New(2, 1, VideoFormat.RGBA32))
@@ -293,18 +295,6 @@ namespace Ixvotix.VideoLab.Tests
                 b.Green[0][0] = 0x84;
                 Assert.Equal(0x0086FFu, b.GetPixel(0, 0));
                 Assert.Equal(new byte[] { 0, 0x86, 0xFF, 0xFF }, new[] { b.Blue[0][0], b.Green[0][0], b.Red[0][0], b.Alpha[0][0] });
-            }
-        }
-
-        [Fact]
-        public void ChannelIndexOutsideZeroToThreeReadsZeroAndWritesNothing()
-        {
-            using (var b = New(1, 1, VideoFormat.RGB24))
-            {
-                b.SetPixel(0, 0, 0x302010);
-                b.SetPixelChannel(0, 0, 4, 0x99);
-                Assert.Equal(0, b.GetPixelChannel(0, 0, 4));
-                Assert.Equal(0x302010u, b.GetPixel(0, 0));
             }
         }
 
