@@ -84,6 +84,8 @@ namespace Ixvotix.VideoLab.Tests
             var disposed = (IAttachable)Activator.CreateInstance(handlerType);
             disposed.Attach();
             disposed.Dispose();
+            Assert.False(disposed.Attached);
+            disposed.Dispose(); // nothing left to release
         }
     }
 }

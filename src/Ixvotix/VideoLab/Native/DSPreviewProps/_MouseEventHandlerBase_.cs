@@ -27,6 +27,7 @@ namespace Ixvotix.VideoLab.Native.DSPreviewProps
 				_CALLBACK_MouseEventHandler_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseMouseEventCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

@@ -26,6 +26,7 @@ namespace Ixvotix.VideoLab.Native.DSPreviewProps
 				_CALLBACK_MouseMoveEventHandler_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseMouseMoveEventCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

@@ -1,7 +1,7 @@
 /*
  * Links a generic filter event, whose Delegate takes a single int, to a .NET handler and owns the
- * native dispatcher behind it. ClearReff and Dispose both end in ReleaseFilterEventCallback, but
- * only ClearReff also unsets the event on the native object and nulls the pointer.
+ * native dispatcher behind it. ClearReff and Dispose both end in ReleaseFilterEventCallback and
+ * null the pointer, but only ClearReff also unsets the event on the native object.
  */
 namespace Ixvotix.VideoLab.Native.VLBasicGenericFilter
 {
@@ -25,6 +25,7 @@ namespace Ixvotix.VideoLab.Native.VLBasicGenericFilter
 				_CALLBACK_EventHandler_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseFilterEventCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

@@ -26,6 +26,7 @@ namespace Ixvotix.VideoLab.Native.VLBasicGenericFilter
 				_CALLBACK_StartNotify_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseStartNotifyCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

@@ -2,7 +2,7 @@
  * Holds the native dispatcher of a common display event whose Delegate takes one int, and frees it
  * through ReleaseCommonEventCallback. ClearReff is the detach path: it empties the named event on
  * the native object, frees the dispatcher and clears the pointer. Dispose frees the dispatcher
- * without clearing the pointer.
+ * and clears the pointer too.
  */
 namespace Ixvotix.VideoLab.Native.VLCommonDisplay
 {
@@ -26,6 +26,7 @@ namespace Ixvotix.VideoLab.Native.VLCommonDisplay
 				_CALLBACK_EventHandler_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseCommonEventCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

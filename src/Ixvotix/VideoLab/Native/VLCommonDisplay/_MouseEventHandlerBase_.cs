@@ -28,6 +28,7 @@ namespace Ixvotix.VideoLab.Native.VLCommonDisplay
 				_CALLBACK_MouseEventHandler_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseCommonMouseCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

@@ -26,6 +26,7 @@ namespace Ixvotix.VideoLab.Native.VLCommonDisplay
 				_CALLBACK_MouseMoveEventHandler_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseCommonMouseMoveCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

@@ -26,6 +26,7 @@ namespace Ixvotix.VideoLab.Native.VLCommonLogger
 				_CALLBACK_LoggerProgressEvent_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseHandle( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 

@@ -25,6 +25,7 @@ namespace Ixvotix.VideoLab.Native.VLDSVideoPlayer
 				_CALLBACK_TextCaptionEvent_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
 					Module1.ReleaseTextCaptionEventCallback( LFunctionAddr, 1u );
+				_m_Dispatcher = null;
 			}
 		}
 
