@@ -73,6 +73,20 @@ namespace Ixvotix.VideoLab.Tests
             }
         }
 
+        [Fact]
+        public void DisposingTwiceReleasesTheNativeBufferOnce()
+        {
+            var pointer = (TVLVCSimpleImageBuffer*)Access.CreateImageBuffer(1, 1, (int)VideoFormat.RGB24);
+            using (var keep = new VideoBuffer(pointer))
+            {
+                var b = new VideoBuffer(pointer);     // a second reference to keep's buffer
+                b.Dispose();
+                b.Dispose();                          // releases nothing more
+                Assert.Equal(3u, keep.GetSize());     // keep's reference still holds the buffer
+            }
+            new VideoBuffer(false, 0).Dispose();      // holds no native buffer: nothing to release
+        }
+
         // Job 12: frame operations, each from P on a 1x1 RGBA32 buffer, with Q as the source buffer.
 
         [Fact]

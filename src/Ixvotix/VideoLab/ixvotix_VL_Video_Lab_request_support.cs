@@ -234,10 +234,13 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    }
 
    /// <summary>
-   /// Called only from Dispose(true) to hand the native buffer back through Module1.bgw.
+   /// Called only from Dispose(true) to hand the native buffer back through Module1.bgw, once:
+   /// the pointer is nulled after it.
    /// </summary>
    private unsafe void ReleasePasBuffer() {
-      Module1.bgw(((TSLVCSimpleGenericBuffer*)( pPasBuffer )) );
+      if ( pPasBuffer != null )
+         Module1.bgw(((TSLVCSimpleGenericBuffer*)( pPasBuffer )) );
+      pPasBuffer = null;
    }
 
 
