@@ -490,7 +490,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseMediaBuffer(TMLVCSimpleMediaBuffer* buffer)
 	{
-		bce((TSLVCSimpleGenericBuffer*)buffer);
+		TSLVCSimpleGenericBuffer_Release((TSLVCSimpleGenericBuffer*)buffer);
 	}
 
 	internal static unsafe void ReleaseAudioBuffer(TALVCSimpleAudioBuffer* buffer)
@@ -525,12 +525,12 @@ internal partial class Module1
 
 	internal static unsafe void* GetBlockBufferData(TSLVCSimpleBlockBuffer* buffer)
 	{
-		return (void*)bay((TSLVCMemoryBuffer*)buffer);
+		return (void*)TSLVCMemoryBuffer_GetData((TSLVCMemoryBuffer*)buffer);
 	}
 
 	internal static unsafe void ReleaseMemoryBuffer(TSLVCMemoryBuffer* buffer)
 	{
-		bce((TSLVCSimpleGenericBuffer*)buffer);
+		TSLVCSimpleGenericBuffer_Release((TSLVCSimpleGenericBuffer*)buffer);
 	}
 
 	internal static unsafe void ReleaseBlockBuffer(TSLVCSimpleBlockBuffer* buffer)
@@ -540,7 +540,7 @@ internal partial class Module1
 
 	internal static unsafe double* GetRealBufferData(TSLVCSimpleRealBuffer* buffer)
 	{
-		return (double*)bay((TSLVCMemoryBuffer*)buffer);
+		return (double*)TSLVCMemoryBuffer_GetData((TSLVCMemoryBuffer*)buffer);
 	}
 
 	internal static unsafe void ReleaseRealBuffer(TSLVCSimpleRealBuffer* buffer)
@@ -555,12 +555,12 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseRealMatrixBuffer(TSLVCSimpleRealMatrixBuffer* buffer)
 	{
-		bce((TSLVCSimpleGenericBuffer*)buffer);
+		TSLVCSimpleGenericBuffer_Release((TSLVCSimpleGenericBuffer*)buffer);
 	}
 
 	internal static unsafe int* GetIntegerBufferData(TSLVCSimpleIntegerBuffer* buffer)
 	{
-		return (int*)bay((TSLVCMemoryBuffer*)buffer);
+		return (int*)TSLVCMemoryBuffer_GetData((TSLVCMemoryBuffer*)buffer);
 	}
 
 	internal static unsafe void ReleaseIntegerBuffer(TSLVCSimpleIntegerBuffer* buffer)
@@ -570,7 +570,7 @@ internal partial class Module1
 
 	internal static unsafe Ixvotix.SignalLab.RealComplex* GetComplexBufferData(TSLVCSimpleComplexBuffer* buffer)
 	{
-		return (Ixvotix.SignalLab.RealComplex*)bay((TSLVCMemoryBuffer*)buffer);
+		return (Ixvotix.SignalLab.RealComplex*)TSLVCMemoryBuffer_GetData((TSLVCMemoryBuffer*)buffer);
 	}
 
 	internal static unsafe void ReleaseComplexBuffer(TSLVCSimpleComplexBuffer* buffer)
@@ -743,20 +743,20 @@ internal partial class Module1
 
 	internal static unsafe int GetImageByteSize(TVLVCSimpleImageBuffer* buffer)
 	{
-		return bdy(buffer) * bdz(buffer) * (int)bdx(buffer);
+		return TVLVCSimpleImageBuffer_GetWidth(buffer) * TVLVCSimpleImageBuffer_GetHeight(buffer) * (int)TVLVCSimpleImageBuffer_GetBytesPerPixel(buffer);
 	}
 
 	internal static unsafe int GetImageStrideBytes(TVLVCSimpleImageBuffer* buffer)
 	{
-		return bfk(buffer) * (int)bdx(buffer);
+		return TVLVCSimpleImageBuffer_GetRowLength(buffer) * (int)TVLVCSimpleImageBuffer_GetBytesPerPixel(buffer);
 	}
 
 	internal static unsafe void CopyImageToBuffer(TVLVCSimpleImageBuffer* buffer, void* ptr, int stride)
 	{
-		int height = bdz(buffer);
-		int imageStride = bfk(buffer) * (int)bdx(buffer);
-		int rowBytes = bdy(buffer) * (int)bdx(buffer);
-		byte* data = bdm(buffer);
+		int height = TVLVCSimpleImageBuffer_GetHeight(buffer);
+		int imageStride = TVLVCSimpleImageBuffer_GetRowLength(buffer) * (int)TVLVCSimpleImageBuffer_GetBytesPerPixel(buffer);
+		int rowBytes = TVLVCSimpleImageBuffer_GetWidth(buffer) * (int)TVLVCSimpleImageBuffer_GetBytesPerPixel(buffer);
+		byte* data = TVLVCSimpleImageBuffer_GetData(buffer);
 		for (int row = 0; row < height; row++)
 		{
 			memcpy((byte*)ptr + stride * row, data + imageStride * row, (uint)rowBytes);
@@ -765,10 +765,10 @@ internal partial class Module1
 
 	internal static unsafe void CopyImageFromBuffer(TVLVCSimpleImageBuffer* buffer, void* ptr, int stride)
 	{
-		int height = bdz(buffer);
-		int imageStride = bfk(buffer) * (int)bdx(buffer);
-		int rowBytes = bdy(buffer) * (int)bdx(buffer);
-		byte* data = bdm(buffer);
+		int height = TVLVCSimpleImageBuffer_GetHeight(buffer);
+		int imageStride = TVLVCSimpleImageBuffer_GetRowLength(buffer) * (int)TVLVCSimpleImageBuffer_GetBytesPerPixel(buffer);
+		int rowBytes = TVLVCSimpleImageBuffer_GetWidth(buffer) * (int)TVLVCSimpleImageBuffer_GetBytesPerPixel(buffer);
+		byte* data = TVLVCSimpleImageBuffer_GetData(buffer);
 		for (int row = 0; row < height; row++)
 		{
 			memcpy(data + imageStride * row, (byte*)ptr + stride * row, (uint)rowBytes);

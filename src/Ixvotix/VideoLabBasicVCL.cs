@@ -100,52 +100,52 @@ namespace Ixvotix
             public System.Boolean GetAvailable()
             {
                 System.Boolean __Result;
-                __Result = Module1.bfp((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetTimeCodeAvailable((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetAvailable([MarshalAs(UnmanagedType.U1)] System.Boolean value)
             {
-                Module1.bfq((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetTimeCodeAvailable((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetFrame()
             {
                 System.Int32 __Result;
-                __Result = Module1.bfr((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetTimeCodeFrame((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetFrame(System.Int32 value)
             {
-                Module1.bfs((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetTimeCodeFrame((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetSec()
             {
                 System.Int32 __Result;
-                __Result = Module1.bft((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetTimeCodeSec((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetSec(System.Int32 value)
             {
-                Module1.bfu((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetTimeCodeSec((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetMin()
             {
                 System.Int32 __Result;
-                __Result = Module1.bfv((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetTimeCodeMin((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetMin(System.Int32 value)
             {
-                Module1.bfw((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetTimeCodeMin((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetHour()
             {
                 System.Int32 __Result;
-                __Result = Module1.bfx((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetTimeCodeHour((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetHour(System.Int32 value)
             {
-                Module1.bfy((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetTimeCodeHour((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
         }
     }
@@ -165,82 +165,82 @@ namespace Ixvotix
             public System.Boolean GetAvailable()
             {
                 System.Boolean __Result;
-                __Result = Module1.bfz((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeAvailable((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetAvailable([MarshalAs(UnmanagedType.U1)] System.Boolean value)
             {
-                Module1.bga((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeAvailable((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetMillisec()
             {
                 System.Int32 __Result;
-                __Result = Module1.bgd((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeMillisec((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetMillisec(System.Int32 value)
             {
-                Module1.bge((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeMillisec((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetSec()
             {
                 System.Int32 __Result;
-                __Result = Module1.bgb((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeSec((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetSec(System.Int32 value)
             {
-                Module1.bgc((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeSec((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetMin()
             {
                 System.Int32 __Result;
-                __Result = Module1.bgf((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeMin((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetMin(System.Int32 value)
             {
-                Module1.bgg((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeMin((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetHour()
             {
                 System.Int32 __Result;
-                __Result = Module1.bgh((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeHour((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetHour(System.Int32 value)
             {
-                Module1.bgi((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeHour((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetDay()
             {
                 System.Int32 __Result;
-                __Result = Module1.bgj((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeDay((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetDay(System.Int32 value)
             {
-                Module1.bgk((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeDay((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetMonth()
             {
                 System.Int32 __Result;
-                __Result = Module1.bgl((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeMonth((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetMonth(System.Int32 value)
             {
-                Module1.bgm((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeMonth((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
             public System.Int32 GetYear()
             {
                 System.Int32 __Result;
-                __Result = Module1.bgn((TVLVCSimpleImageBuffer*)pBuffer);
+                __Result = Module1.TVLVCSimpleImageBuffer_GetDateTimeYear((TVLVCSimpleImageBuffer*)pBuffer);
                 return __Result;
             }
             public void SetYear(System.Int32 value)
             {
-                Module1.bgo((TVLVCSimpleImageBuffer*)pBuffer, value);
+                Module1.TVLVCSimpleImageBuffer_SetDateTimeYear((TVLVCSimpleImageBuffer*)pBuffer, value);
             }
         }
     }

@@ -16,20 +16,20 @@ public partial class VideoBuffer {
    }
 
    public unsafe void SetPixel( int x, int y, uint AValue ) {
-      Module1.bed( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
+      Module1.TVLVCSimpleImageBuffer_SetPixel( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
    }
 
    public unsafe void SetRed( int x, int y, byte AValue ) {
-      Module1.beg( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
+      Module1.TVLVCSimpleImageBuffer_SetRed( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
    }
    public unsafe void SetGreen( int x, int y, byte AValue ) {
-      Module1.bei( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
+      Module1.TVLVCSimpleImageBuffer_SetGreen( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
    }
    public unsafe void SetBlue( int x, int y, byte AValue ) {
-      Module1.bek( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
+      Module1.TVLVCSimpleImageBuffer_SetBlue( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
    }
    public unsafe void SetAlpha( int x, int y, byte AValue ) {
-      Module1.bem( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
+      Module1.TVLVCSimpleImageBuffer_SetAlpha( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y, AValue ); PopulateCahces();
    }
 }
 }

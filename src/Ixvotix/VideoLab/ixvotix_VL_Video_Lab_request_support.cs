@@ -234,12 +234,12 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    }
 
    /// <summary>
-   /// Called only from Dispose(true) to hand the native buffer back through Module1.bgw, once:
+   /// Called only from Dispose(true) to hand the native buffer back through Module1.TSLVCSimpleGenericBuffer_Release, once:
    /// the pointer is nulled after it.
    /// </summary>
    private unsafe void ReleasePasBuffer() {
       if ( pPasBuffer != null )
-         Module1.bgw(((TSLVCSimpleGenericBuffer*)( pPasBuffer )) );
+         Module1.TSLVCSimpleGenericBuffer_Release(((TSLVCSimpleGenericBuffer*)( pPasBuffer )) );
       pPasBuffer = null;
    }
 
@@ -292,26 +292,26 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       Module1.DisposeGenericBuffer(((TSLVCSimpleGenericBuffer*)( pPasBuffer )) );
    }
    /// <summary>
-   /// Passes the colour and alpha to Module1.ben and then refreshes the layout caches, since the
+   /// Passes the colour and alpha to Module1.TVLVCSimpleImageBuffer_Set and then refreshes the layout caches, since the
    /// native call may change the buffer.
    /// </summary>
    public unsafe void Set( uint AColor, byte AAlpha ) {
-      Module1.ben((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
+      Module1.TVLVCSimpleImageBuffer_Set((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
 
    public unsafe void Set( uint AColor ) {
-      Module1.ben((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.TVLVCSimpleImageBuffer_Set((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
       PopulateCahces();
    }
-   public unsafe void   FillColor ( uint AColor ) { Module1.chb( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
+   public unsafe void   FillColor ( uint AColor ) { Module1.TVLVCSimpleImageBuffer_FillColor( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
 
    /// <summary>
-   /// Copies Src into this buffer through Module1.bcf. The ...FromSource and (Src, value) overloads
+   /// Copies Src into this buffer through Module1.TSLVCSimpleGenericBuffer_Copy. The ...FromSource and (Src, value) overloads
    /// below use the same call before applying their own operation in place.
    /// </summary>
    public unsafe void Copy( VideoBuffer Src ) {
-      Module1.bcf(((TSLVCSimpleGenericBuffer*)( pPasBuffer )), ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer )));
+      Module1.TSLVCSimpleGenericBuffer_Copy(((TSLVCSimpleGenericBuffer*)( pPasBuffer )), ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer )));
       PopulateCahces();
    }
    /// <summary>
@@ -319,134 +319,134 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// Either source being null throws in VLGetInterface.
    /// </summary>
    public unsafe void Add( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bep((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_Add((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    /// <summary>
-   /// One-source form: this buffer is passed together with Src to Module1.bep, and the caches are
+   /// One-source form: this buffer is passed together with Src to Module1.TVLVCSimpleImageBuffer_Add, and the caches are
    /// refreshed afterwards.
    /// </summary>
    public unsafe void Add( VideoBuffer Src ) {
-      Module1.bep((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Add((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    /// <summary>
    /// Constant forms take a packed colour value, optionally with a separate alpha byte, and pass
-   /// them to Module1.beo.
+   /// them to Module1.TVLVCSimpleImageBuffer_AddValue.
    /// </summary>
    public unsafe void Add( uint AValue ) {
-      Module1.beo((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
+      Module1.TVLVCSimpleImageBuffer_AddValue((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
       PopulateCahces();
    }
    public unsafe void Add( uint AColor, byte Alpha ) {
-      Module1.beo((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, Alpha);
+      Module1.TVLVCSimpleImageBuffer_AddValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, Alpha);
       PopulateCahces();
    }
-   public unsafe void   AddColor ( uint AColor ) { Module1.chc( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
+   public unsafe void   AddColor ( uint AColor ) { Module1.TVLVCSimpleImageBuffer_AddColor( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
    /// <summary>
    /// Subtraction follows the same layout as Add: destination first, then the sources, then a cache
    /// refresh.
    /// </summary>
    public unsafe void Subtract( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.ber((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_Subtract((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void Subtract( VideoBuffer Src ) {
-      Module1.ber((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Subtract((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void Subtract( uint AValue ) {
-      Module1.beq((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
+      Module1.TVLVCSimpleImageBuffer_SubtractValue((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
       PopulateCahces();
    }
    public unsafe void Subtract( uint AColor, byte Alpha ) {
-      Module1.beq((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, Alpha);
+      Module1.TVLVCSimpleImageBuffer_SubtractValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, Alpha);
       PopulateCahces();
    }
-   public unsafe void   SubtractColor ( uint AColor ) { Module1.chd( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
+   public unsafe void   SubtractColor ( uint AColor ) { Module1.TVLVCSimpleImageBuffer_SubtractColor( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
    /// <summary>
    /// Multiply mirrors Add: this buffer as destination with one or two buffer sources, or a
    /// constant with optional alpha.
    /// </summary>
    public unsafe void Multiply( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bet((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_Multiply((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void Multiply( VideoBuffer Src ) {
-      Module1.bet((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Multiply((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void Multiply( uint AValue ) {
-      Module1.bes((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
+      Module1.TVLVCSimpleImageBuffer_MultiplyValue((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
       PopulateCahces();
    }
    public unsafe void Multiply( uint AColor, byte AAlpha ) {
-      Module1.bes((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
+      Module1.TVLVCSimpleImageBuffer_MultiplyValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
-   public unsafe void   MultiplyColor ( uint AColor ) { Module1.che( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
+   public unsafe void   MultiplyColor ( uint AColor ) { Module1.TVLVCSimpleImageBuffer_MultiplyColor( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
    /// <summary>
-   /// Calls Module1.bev or Module1.beu with the same argument layout as Multiply.
+   /// Calls Module1.TVLVCSimpleImageBuffer_MultiplyScale or Module1.TVLVCSimpleImageBuffer_MultiplyScaleValue with the same argument layout as Multiply.
    /// </summary>
    public unsafe void MultiplyScale( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bev((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_MultiplyScale((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void MultiplyScale( VideoBuffer Src ) {
-      Module1.bev((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_MultiplyScale((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void MultiplyScale( uint AValue ) {
-      Module1.beu((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
+      Module1.TVLVCSimpleImageBuffer_MultiplyScaleValue((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
       PopulateCahces();
    }
    public unsafe void MultiplyScale( uint AColor, byte AAlpha ) {
-      Module1.beu((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
+      Module1.TVLVCSimpleImageBuffer_MultiplyScaleValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
-   public unsafe void   DivideColor ( uint AColor ) { Module1.chf( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
+   public unsafe void   DivideColor ( uint AColor ) { Module1.TVLVCSimpleImageBuffer_DivideColor( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
    /// <summary>
-   /// Division uses Module1.bex for buffer sources and Module1.bew for constants, refreshing the
+   /// Division uses Module1.TVLVCSimpleImageBuffer_Divide for buffer sources and Module1.TVLVCSimpleImageBuffer_DivideValue for constants, refreshing the
    /// caches after each call.
    /// </summary>
    public unsafe void Divide( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bex((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_Divide((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void Divide( VideoBuffer Src ) {
-      Module1.bex((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Divide((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void Divide( uint AValue ) {
-      Module1.bew((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
+      Module1.TVLVCSimpleImageBuffer_DivideValue((TVLVCSimpleImageBuffer*)pPasBuffer, AValue);
       PopulateCahces();
    }
    public unsafe void Divide( uint AColor, byte AAlpha ) {
-      Module1.bew((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
+      Module1.TVLVCSimpleImageBuffer_DivideValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
-   public unsafe void   AbsDiffColor ( uint AColor ) { Module1.chg( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
+   public unsafe void   AbsDiffColor ( uint AColor ) { Module1.TVLVCSimpleImageBuffer_AbsDiffColor( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor ); PopulateCahces(); }
    /// <summary>
-   /// Passes this buffer with one or two sources to Module1.bey.
+   /// Passes this buffer with one or two sources to Module1.TVLVCSimpleImageBuffer_AbsDiff.
    /// </summary>
    public unsafe void AbsDiff( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bey((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_AbsDiff((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void AbsDiff( VideoBuffer Src ) {
-      Module1.bey((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_AbsDiff((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    /// <summary>
-   /// Passes Src, or only this buffer in the overload below, to Module1.bez and then refreshes the
+   /// Passes Src, or only this buffer in the overload below, to Module1.TVLVCSimpleImageBuffer_Sqr and then refreshes the
    /// caches.
    /// </summary>
    public unsafe void Sqr( VideoBuffer Src ) {
-      Module1.bez((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Sqr((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void Sqr() {
-      Module1.bez((TVLVCSimpleImageBuffer*)pPasBuffer);
+      Module1.TVLVCSimpleImageBuffer_Sqr((TVLVCSimpleImageBuffer*)pPasBuffer);
       PopulateCahces();
    }
    /// <summary>
@@ -454,7 +454,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// would shift the old contents and then overwrite them with the copy.
    /// </summary>
    public unsafe void LShift( VideoBuffer Src, uint AColor ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       LShift( AColor );
    }
    /// <summary>
@@ -462,143 +462,143 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// the colour form.
    /// </summary>
    public unsafe void LShiftFromSource ( VideoBuffer Src, uint AValue ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       LShiftValue( AValue );
    }
    /// <summary>
-   /// The colour-and-alpha and value forms both go to Module1.bfh, while the colour-only form goes
-   /// to Module1.chk.
+   /// The colour-and-alpha and value forms both go to Module1.TVLVCSimpleImageBuffer_LShiftValue, while the colour-only form goes
+   /// to Module1.TVLVCSimpleImageBuffer_LShiftColor.
    /// </summary>
    public unsafe void LShift( uint AColor, byte AAlpha ) {
-      Module1.bfh((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
+      Module1.TVLVCSimpleImageBuffer_LShiftValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
    public unsafe void LShift( uint AColor ) {
-      Module1.chk((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.TVLVCSimpleImageBuffer_LShiftColor((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
       PopulateCahces();
    }
-   public unsafe void LShiftValue ( uint AValue ) { Module1.bfh((TVLVCSimpleImageBuffer*)pPasBuffer, AValue); PopulateCahces(); }
+   public unsafe void LShiftValue ( uint AValue ) { Module1.TVLVCSimpleImageBuffer_LShiftValue((TVLVCSimpleImageBuffer*)pPasBuffer, AValue); PopulateCahces(); }
    /// <summary>
    /// Copy-then-shift right: Src is copied in and then RShift(AColor) is applied in place.
    /// </summary>
    public unsafe void RShift( VideoBuffer Src, uint AColor ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       RShift( AColor );
    }
    public unsafe void RShiftFromSource ( VideoBuffer Src, uint AValue ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       RShiftValue( AValue );
    }
    /// <summary>
-   /// The colour-and-alpha form goes to Module1.bfi with the value form, while the colour-only
-   /// form goes to Module1.chl.
+   /// The colour-and-alpha form goes to Module1.TVLVCSimpleImageBuffer_RShiftValue with the value form, while the colour-only
+   /// form goes to Module1.TVLVCSimpleImageBuffer_RShiftColor.
    /// </summary>
    public unsafe void RShift( uint AColor, byte AAlpha ) {
-      Module1.bfi((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
+      Module1.TVLVCSimpleImageBuffer_RShiftValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
    public unsafe void RShift( uint AColor ) {
-      Module1.chl((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.TVLVCSimpleImageBuffer_RShiftColor((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
       PopulateCahces();
    }
-   public unsafe void   RShiftValue ( uint AValue ) { Module1.bfi( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
+   public unsafe void   RShiftValue ( uint AValue ) { Module1.TVLVCSimpleImageBuffer_RShiftValue( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
    /// <summary>
-   /// Passes Src, or only this buffer, to Module1.bfa.
+   /// Passes Src, or only this buffer, to Module1.TVLVCSimpleImageBuffer_Not.
    /// </summary>
    public unsafe void Not( VideoBuffer Src ) {
-      Module1.bfa((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Not((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void Not() {
-      Module1.bfa((TVLVCSimpleImageBuffer*)pPasBuffer);
+      Module1.TVLVCSimpleImageBuffer_Not((TVLVCSimpleImageBuffer*)pPasBuffer);
       PopulateCahces();
    }
    /// <summary>
-   /// Two- and one-source forms go to Module1.bfc. The (Src, value) forms below copy Src in first
+   /// Two- and one-source forms go to Module1.TVLVCSimpleImageBuffer_And. The (Src, value) forms below copy Src in first
    /// and then apply the constant in place.
    /// </summary>
    public unsafe void And( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bfc((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_And((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void And( VideoBuffer Src ) {
-      Module1.bfc((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_And((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    /// <summary>
-   /// And(Src, AColor) reuses the colour path through Module1.chh, while AndFromSource reuses the
-   /// value path through Module1.bfb.
+   /// And(Src, AColor) reuses the colour path through Module1.TVLVCSimpleImageBuffer_AndColor, while AndFromSource reuses the
+   /// value path through Module1.TVLVCSimpleImageBuffer_AndValue.
    /// </summary>
    public unsafe void And( VideoBuffer Src, uint AColor ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       And( AColor );
    }
    public unsafe void AndFromSource ( VideoBuffer Src, uint AValue ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       AndValue( AValue );
    }
    public unsafe void And( uint AColor, byte AAlpha ) {
-      Module1.bfb((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
+      Module1.TVLVCSimpleImageBuffer_AndValue((TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha);
       PopulateCahces();
    }
    public unsafe void And( uint AColor ) {
-      Module1.chh((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.TVLVCSimpleImageBuffer_AndColor((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
       PopulateCahces();
    }
-   public unsafe void   AndValue ( uint AValue ) { Module1.bfb( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
+   public unsafe void   AndValue ( uint AValue ) { Module1.TVLVCSimpleImageBuffer_AndValue( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
    public unsafe void Or( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bfe((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_Or((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void Or( VideoBuffer Src ) {
-      Module1.bfe((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Or((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void Or( VideoBuffer Src, uint AColor ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       Or( AColor );
    }
    public unsafe void OrFromSource ( VideoBuffer Src, uint AValue ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       OrValue( AValue );
    }
    /// <summary>
-   /// The colour-with-alpha and value forms share Module1.bfd, while the colour-only form uses
-   /// Module1.chi.
+   /// The colour-with-alpha and value forms share Module1.TVLVCSimpleImageBuffer_OrValue, while the colour-only form uses
+   /// Module1.TVLVCSimpleImageBuffer_OrColor.
    /// </summary>
-   public unsafe void   Or ( uint AColor, byte AAlpha ) { Module1.bfd( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha ); PopulateCahces(); }
+   public unsafe void   Or ( uint AColor, byte AAlpha ) { Module1.TVLVCSimpleImageBuffer_OrValue( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha ); PopulateCahces(); }
    public unsafe void Or( uint AColor ) {
-      Module1.chi((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.TVLVCSimpleImageBuffer_OrColor((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
       PopulateCahces();
    }
-   public unsafe void   OrValue ( uint AValue ) { Module1.bfd( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
+   public unsafe void   OrValue ( uint AValue ) { Module1.TVLVCSimpleImageBuffer_OrValue( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
    public unsafe void Xor( VideoBuffer Src1, VideoBuffer Src2 ) {
-      Module1.bfg((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
+      Module1.TVLVCSimpleImageBuffer_Xor((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src1 ), (TVLVCSimpleImageBuffer*)VLGetInterface( Src2 ));
       PopulateCahces();
    }
    public unsafe void Xor( VideoBuffer Src ) {
-      Module1.bfg((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
+      Module1.TVLVCSimpleImageBuffer_Xor((TVLVCSimpleImageBuffer*)pPasBuffer, (TVLVCSimpleImageBuffer*)VLGetInterface( Src ));
       PopulateCahces();
    }
    public unsafe void Xor( VideoBuffer Src, uint AColor ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       Xor( AColor );
    }
    public unsafe void XorFromSource ( VideoBuffer Src, uint AValue ) {
-      Module1.bcf(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
+      Module1.TSLVCSimpleGenericBuffer_Copy(( ((TSLVCSimpleGenericBuffer*)( pPasBuffer ))), ( ((TSLVCSimpleGenericBuffer*)( Src.pPasBuffer ))));
       XorValue( AValue );
    }
-   public unsafe void Xor( uint AColor, byte AAlpha ) { Module1.bff( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha ); PopulateCahces(); }
+   public unsafe void Xor( uint AColor, byte AAlpha ) { Module1.TVLVCSimpleImageBuffer_XorValue( (TVLVCSimpleImageBuffer*)pPasBuffer, AColor, AAlpha ); PopulateCahces(); }
    public unsafe void Xor( uint AColor ) {
-      Module1.chj((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
+      Module1.TVLVCSimpleImageBuffer_XorColor((TVLVCSimpleImageBuffer*)pPasBuffer, AColor);
       PopulateCahces();
    }
-   public unsafe void   XorValue ( uint AValue ) { Module1.bff( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
+   public unsafe void   XorValue ( uint AValue ) { Module1.TVLVCSimpleImageBuffer_XorValue( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue ); PopulateCahces(); }
    /// <summary>
-   /// Passes the native handle to Module1.bgu. This overload does not refresh the caches.
+   /// Passes the native handle to Module1.TVLVCSimpleImageBuffer_ToBitmap. This overload does not refresh the caches.
    /// </summary>
    public unsafe void ToBitmap( HBITMAP__* ABitmap ) {
-      Module1.bgu((TVLVCSimpleImageBuffer*)pPasBuffer, ABitmap);
+      Module1.TVLVCSimpleImageBuffer_ToBitmap((TVLVCSimpleImageBuffer*)pPasBuffer, ABitmap);
    }
    /// <summary>
    /// Builds a new System.Drawing bitmap whose pixel format matches the buffer's cached format and
@@ -646,11 +646,11 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       return LResult;
    }
    /// <summary>
-   /// Takes a GDI bitmap handle through Module1.bgs and refreshes the caches afterwards, since the
+   /// Takes a GDI bitmap handle through Module1.TVLVCSimpleImageBuffer_FromBitmap and refreshes the caches afterwards, since the
    /// size and format may change.
    /// </summary>
    public unsafe void FromBitmap( HBITMAP__* ABitmap ) {
-      Module1.bgs((TVLVCSimpleImageBuffer*)pPasBuffer, ABitmap);
+      Module1.TVLVCSimpleImageBuffer_FromBitmap((TVLVCSimpleImageBuffer*)pPasBuffer, ABitmap);
       PopulateCahces();
    }
    /// <summary>
@@ -712,7 +712,7 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       if ( AValue == FFormat )
          return;
 
-      Module1.bea( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue );
+      Module1.TVLVCSimpleImageBuffer_SetFormat( (TVLVCSimpleImageBuffer*)pPasBuffer, AValue );
       PopulateCahces();
    }
    public DateTime GetDateTime() {
@@ -721,13 +721,13 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    }
    /// <summary>
    /// Returns a packed pixel value. Only RGB24 and GrayScale are read straight from FDataPtr using
-   /// the cached layout; every other format goes through Module1.bec.
+   /// the cached layout; every other format goes through Module1.TVLVCSimpleImageBuffer_GetPixel.
    /// </summary>
    public unsafe uint GetPixel( int x, int y ) {
       int pData;
       uint LResult;
       if (( FFormat != VideoFormat.RGB24 ) && ( FFormat != VideoFormat.GrayScale ))
-         LResult = Module1.bec( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y );
+         LResult = Module1.TVLVCSimpleImageBuffer_GetPixel( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y );
       else {
          // Byte offset of the pixel's first byte. For RGB24 with FBytesPerPixel 3 and FStep 12,
          // pixel (3, 2) starts at 3*3 + 2*12 = 33.
@@ -817,19 +817,19 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
    /// layout, so they work for any format.
    /// </summary>
    public unsafe byte GetRed( int x, int y ) {
-      byte LResult = Module1.bef( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
+      byte LResult = Module1.TVLVCSimpleImageBuffer_GetRed( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
       return LResult;
    }
    public unsafe byte GetGreen( int x, int y ) {
-      byte LResult = Module1.beh( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
+      byte LResult = Module1.TVLVCSimpleImageBuffer_GetGreen( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
       return LResult;
    }
    public unsafe byte GetBlue( int x, int y ) {
-      byte LResult = Module1.bej( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
+      byte LResult = Module1.TVLVCSimpleImageBuffer_GetBlue( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
       return LResult;
    }
    public unsafe byte GetAlpha( int x, int y ) {
-      byte LResult = Module1.bel( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
+      byte LResult = Module1.TVLVCSimpleImageBuffer_GetAlpha( (TVLVCSimpleImageBuffer*)pPasBuffer, x, y);
       return LResult;
    }
    /// <summary>
@@ -849,11 +849,11 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       ;
       // The format is read last along with the other values, and GetPixel and GetPixelChannel
       // branch on it.
-      FBytesPerPixel = Module1.bdx((TVLVCSimpleImageBuffer*)pPasBuffer);
+      FBytesPerPixel = Module1.TVLVCSimpleImageBuffer_GetBytesPerPixel((TVLVCSimpleImageBuffer*)pPasBuffer);
       FStep = (uint)Module1.GetImageStrideBytes((TVLVCSimpleImageBuffer*)pPasBuffer);
-      FWidth = (uint)Module1.bdy((TVLVCSimpleImageBuffer*)pPasBuffer);
-      FHeight = (uint)Module1.bdz((TVLVCSimpleImageBuffer*)pPasBuffer);
-      FFormat = (VideoFormat)Module1.beb((TVLVCSimpleImageBuffer*)pPasBuffer);
+      FWidth = (uint)Module1.TVLVCSimpleImageBuffer_GetWidth((TVLVCSimpleImageBuffer*)pPasBuffer);
+      FHeight = (uint)Module1.TVLVCSimpleImageBuffer_GetHeight((TVLVCSimpleImageBuffer*)pPasBuffer);
+      FFormat = (VideoFormat)Module1.TVLVCSimpleImageBuffer_GetFormat((TVLVCSimpleImageBuffer*)pPasBuffer);
    }
    /// <summary>
    /// Exposes the native pointer without adding a reference. It stays valid only while this object
@@ -872,11 +872,11 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       PopulateCahces();
    }
    public unsafe UInt32 GetCharSize() {
-      UInt32 LResult = (uint)Module1.bgq((TVLVCSimpleImageBuffer*)pPasBuffer);
+      UInt32 LResult = (uint)Module1.TVLVCSimpleImageBuffer_GetCharSize((TVLVCSimpleImageBuffer*)pPasBuffer);
       return LResult;
    }
    public virtual unsafe UInt32 GetByteSize() {
-      UInt32 LResult = (uint)Module1.bgq((TVLVCSimpleImageBuffer*)pPasBuffer);
+      UInt32 LResult = (uint)Module1.TVLVCSimpleImageBuffer_GetCharSize((TVLVCSimpleImageBuffer*)pPasBuffer);
       return LResult;
    }
    public UInt32 GetBytesPerPixel() {
@@ -896,24 +896,24 @@ public partial class VideoBuffer : Ixvotix.AudioLab.MediaBuffer {
       return LResult;
    }
    /// <summary>
-   /// Reads the key-frame flag from Module1.bfn and converts the result with Convert.ToBoolean.
+   /// Reads the key-frame flag from Module1.TVLVCSimpleImageBuffer_GetIsKeyFrame and converts the result with Convert.ToBoolean.
    /// </summary>
    [return: MarshalAs(UnmanagedType.U1)]
    public unsafe Boolean GetIsKeyFrame() {
-      Boolean LResult = (Boolean)(System.Convert.ToBoolean(Module1.bfn((TVLVCSimpleImageBuffer*)pPasBuffer) ))
+      Boolean LResult = (Boolean)(System.Convert.ToBoolean(Module1.TVLVCSimpleImageBuffer_GetIsKeyFrame((TVLVCSimpleImageBuffer*)pPasBuffer) ))
       ;
       return LResult;
    }
    public unsafe void SetIsKeyFrame( [MarshalAs(UnmanagedType.U1)] Boolean AValue ) {
-      Module1.bfo((TVLVCSimpleImageBuffer*)pPasBuffer, (bool)AValue);
+      Module1.TVLVCSimpleImageBuffer_SetIsKeyFrame((TVLVCSimpleImageBuffer*)pPasBuffer, (bool)AValue);
    }
 
    /// <summary>
-   /// Resizes the native buffer through Module1.bcr and refreshes the caches so later direct reads
+   /// Resizes the native buffer through Module1.TVLVCSimpleImageBuffer_SetSize and refreshes the caches so later direct reads
    /// use the new width, height and step.
    /// </summary>
    public unsafe void SetImageSize( Int32 AWidth, Int32 AHeight ) {
-      Module1.bcr((TVLVCSimpleImageBuffer*)pPasBuffer, AWidth, AHeight);
+      Module1.TVLVCSimpleImageBuffer_SetSize((TVLVCSimpleImageBuffer*)pPasBuffer, AWidth, AHeight);
       PopulateCahces();
    }
 

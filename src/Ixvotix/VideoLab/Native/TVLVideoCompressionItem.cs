@@ -11,14 +11,14 @@ namespace Ixvotix.VideoLab.Native
 
     public static UInt32 GetFOURCC( /* TVLHandle */ Int32 Instance)
       {
-      UInt32 RetResult = Module1.ccn(Instance);
+      UInt32 RetResult = Module1.TVLVideoCompressionItem_GetFOURCC(Instance);
       return RetResult;
       }
     public static unsafe String GetName( /* TVLHandle */ Int32 Instance)
       {
       Int32 _vclutil_RetResult;
       string RetResult, _completion;
-      _vclutil_RetResult = Module1.bti(Instance);
+      _vclutil_RetResult = Module1.TVLVideoCompressionItem_GetName(Instance);
       if (_vclutil_RetResult != 0)
       {
       RetResult = new String( Module1.VCL_GetCString( _vclutil_RetResult) );
@@ -36,7 +36,7 @@ namespace Ixvotix.VideoLab.Native
     {
     public static  void GetAvailableCompressions( /* TVLHandle */ Int32 Instance, /* TVLStrings */ Vcl.Strings AList, Ixvotix.VideoLab.CompressionInfo AInfo)
       {
-      Module1.cco(Instance, AList.Get_VCL_Handle(), (byte)AInfo);
+      Module1.TVLVideoCompressionItems_GetAvailableCompressions(Instance, AList.Get_VCL_Handle(), (byte)AInfo);
       }
     }
     public class TVLVideoCompression  
@@ -56,7 +56,7 @@ namespace Ixvotix.VideoLab.Native
 
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean GetCompressorList( /* TVLHandle */ Int32 Instance, /* TVLStrings */ Vcl.Strings ADevicesList)
       {
-      Boolean RetResult = Module1.ccq(Instance, ADevicesList.Get_VCL_Handle());
+      Boolean RetResult = Module1.TVLDSVideoCompression_GetCompressorList(Instance, ADevicesList.Get_VCL_Handle());
       return RetResult;
       }
     }
@@ -65,129 +65,129 @@ namespace Ixvotix.VideoLab.Native
 
     [return:MarshalAs(UnmanagedType.U1)] public static unsafe Boolean VC_SendCommand( /* TVLHandle */ Int32 Instance, /*const*/ Byte* ACommand, /* Integer */ Int32 ALength)
       {
-      Boolean RetResult = Module1.cct(Instance, ACommand, ALength);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_VC_SendCommand(Instance, ACommand, ALength);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean Play( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.ccu(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_Play(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean Stop( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.ccv(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_Stop(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean Pause( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.ccw(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_Pause(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean Resume( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.ccx(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_Resume(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean FastForward( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.ccy(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_FastForward(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean Rewind( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.ccz(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_Rewind(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean StepForward( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cda(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_StepForward(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean StepBackward( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cdb(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_StepBackward(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean StartRecord( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cdc(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_StartRecord(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean PauseRecord( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cdd(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_PauseRecord(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean RecordFrame( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cde(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_RecordFrame(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean Eject( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cdf(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_Eject(Instance);
       return RetResult;
       }
     public static UInt32 GetHours( /* TVLHandle */ Int32 Instance)
       {
-      UInt32 RetResult = Module1.cdg(Instance);
+      UInt32 RetResult = Module1.TVLDSDigitalVideo_GetHours(Instance);
       return RetResult;
       }
     public static UInt32 GetMinutes( /* TVLHandle */ Int32 Instance)
       {
-      UInt32 RetResult = Module1.cdh(Instance);
+      UInt32 RetResult = Module1.TVLDSDigitalVideo_GetMinutes(Instance);
       return RetResult;
       }
     public static UInt32 GetSeconds( /* TVLHandle */ Int32 Instance)
       {
-      UInt32 RetResult = Module1.cdi(Instance);
+      UInt32 RetResult = Module1.TVLDSDigitalVideo_GetSeconds(Instance);
       return RetResult;
       }
     public static UInt32 GetFrame( /* TVLHandle */ Int32 Instance)
       {
-      UInt32 RetResult = Module1.cdj(Instance);
+      UInt32 RetResult = Module1.TVLDSDigitalVideo_GetFrame(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean GetTimestampSuported( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cdk(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_GetTimestampSuported(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean GetSuported( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cdl(Instance);
+      Boolean RetResult = Module1.TVLDSDigitalVideo_GetSuported(Instance);
       return RetResult;
       }
     public static Ixvotix.VideoLab.DSDigitalVideoMode GetMode( /* TVLHandle */ Int32 Instance)
       {
-      Ixvotix.VideoLab.DSDigitalVideoMode RetResult = (Ixvotix.VideoLab.DSDigitalVideoMode)Module1.cdm(Instance);
+      Ixvotix.VideoLab.DSDigitalVideoMode RetResult = (Ixvotix.VideoLab.DSDigitalVideoMode)Module1.TVLDSDigitalVideo_GetMode(Instance);
       return RetResult;
       }
     public static  void SetMode( /* TVLHandle */ Int32 Instance, Ixvotix.VideoLab.DSDigitalVideoMode AValue)
       {
-      Module1.cdn(Instance, (byte)AValue);
+      Module1.TVLDSDigitalVideo_SetMode(Instance, (byte)AValue);
       }
     }
     public class TVLDSVideoInterlacing  
     {
     public static Ixvotix.VideoLab.DSInterlacingMode GetMode( /* TVLHandle */ Int32 Instance)
       {
-      Ixvotix.VideoLab.DSInterlacingMode RetResult = (Ixvotix.VideoLab.DSInterlacingMode)Module1.cdo(Instance);
+      Ixvotix.VideoLab.DSInterlacingMode RetResult = (Ixvotix.VideoLab.DSInterlacingMode)Module1.TVLDSVideoInterlacing_GetMode(Instance);
       return RetResult;
       }
     public static Ixvotix.VideoLab.DSInterlacingFieldPattern GetFieldPattern( /* TVLHandle */ Int32 Instance)
       {
-      Ixvotix.VideoLab.DSInterlacingFieldPattern RetResult = (Ixvotix.VideoLab.DSInterlacingFieldPattern)Module1.cdp(Instance);
+      Ixvotix.VideoLab.DSInterlacingFieldPattern RetResult = (Ixvotix.VideoLab.DSInterlacingFieldPattern)Module1.TVLDSVideoInterlacing_GetFieldPattern(Instance);
       return RetResult;
       }
     public static Int32 GetFirstField( /* TVLHandle */ Int32 Instance)
       {
-      Int32 RetResult = Module1.cdq(Instance);
+      Int32 RetResult = Module1.TVLDSVideoInterlacing_GetFirstField(Instance);
       return RetResult;
       }
     [return:MarshalAs(UnmanagedType.U1)] public static Boolean GetInterlaced( /* TVLHandle */ Int32 Instance)
       {
-      Boolean RetResult = Module1.cdr(Instance);
+      Boolean RetResult = Module1.TVLDSVideoInterlacing_GetInterlaced(Instance);
       return RetResult;
       }
     }
@@ -237,12 +237,12 @@ namespace Ixvotix.VideoLab.Native
 
     public static UInt32 GetHeight( /* TVLHandle */ Int32 Instance)
       {
-      UInt32 RetResult = Module1.cds(Instance);
+      UInt32 RetResult = Module1.TVLBasicAspectRatio_GetHeight(Instance);
       return RetResult;
       }
     public static UInt32 GetWidth( /* TVLHandle */ Int32 Instance)
       {
-      UInt32 RetResult = Module1.cdt(Instance);
+      UInt32 RetResult = Module1.TVLBasicAspectRatio_GetWidth(Instance);
       return RetResult;
       }
     }
@@ -266,39 +266,39 @@ namespace Ixvotix.VideoLab.Native
     {
     public static Single GetAlpha( /* TVLHandle */ Int32 Instance)
       {
-      Single RetResult = Module1.cdu(Instance);
+      Single RetResult = Module1.TVLWienerNoiseLevels_GetAlpha(Instance);
       return RetResult;
       }
     public static  void SetAlpha( /* TVLHandle */ Int32 Instance, Single Value)
       {
-      Module1.cdv(Instance, Value);
+      Module1.TVLWienerNoiseLevels_SetAlpha(Instance, Value);
       }
     public static Single GetBlue( /* TVLHandle */ Int32 Instance)
       {
-      Single RetResult = Module1.cdw(Instance);
+      Single RetResult = Module1.TVLWienerNoiseLevels_GetBlue(Instance);
       return RetResult;
       }
     public static  void SetBlue( /* TVLHandle */ Int32 Instance, Single Value)
       {
-      Module1.cdx(Instance, Value);
+      Module1.TVLWienerNoiseLevels_SetBlue(Instance, Value);
       }
     public static Single GetGreen( /* TVLHandle */ Int32 Instance)
       {
-      Single RetResult = Module1.cdy(Instance);
+      Single RetResult = Module1.TVLWienerNoiseLevels_GetGreen(Instance);
       return RetResult;
       }
     public static  void SetGreen( /* TVLHandle */ Int32 Instance, Single Value)
       {
-      Module1.cdz(Instance, Value);
+      Module1.TVLWienerNoiseLevels_SetGreen(Instance, Value);
       }
     public static Single GetRed( /* TVLHandle */ Int32 Instance)
       {
-      Single RetResult = Module1.cea(Instance);
+      Single RetResult = Module1.TVLWienerNoiseLevels_GetRed(Instance);
       return RetResult;
       }
     public static  void SetRed( /* TVLHandle */ Int32 Instance, Single Value)
       {
-      Module1.ceb(Instance, Value);
+      Module1.TVLWienerNoiseLevels_SetRed(Instance, Value);
       }
     }
 }

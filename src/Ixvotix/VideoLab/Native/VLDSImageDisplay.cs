@@ -27,11 +27,11 @@ public class TVLDSImageDisplay {
     }
     
     public static void Clear(int Instance) {
-        Module1.cak(Instance);
+        Module1.TVLDSImageDisplay_Clear(Instance);
         }
         
     public static void Start(int Instance, int AWidth, int AHeight, VideoFormat AVideoFormat) {
-        Module1.cal(Instance, AWidth, AHeight, (byte)AVideoFormat);
+        Module1.TVLDSImageDisplay_Start(Instance, AWidth, AHeight, (byte)AVideoFormat);
         }
     }
 }

@@ -22,7 +22,7 @@ public class TVLDSVideoLogger {
     }
     
     public static void Close(int Instance) {
-        Module1.cam(Instance);
+        Module1.TVLDSVideoLogger_Close(Instance);
         }
     }
 }

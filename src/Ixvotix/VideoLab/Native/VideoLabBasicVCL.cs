@@ -13,81 +13,81 @@ namespace Ixvotix.VideoLab.Native {
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool Open(int Instance) {
 			bool result = default(bool);
-			result = Module1.can(Instance);
+			result = Module1.TVLDSVideoPlayer_Open(Instance);
 			return result;
 		}
 		
 		public static void Close(int Instance) {
-			Module1.cao(Instance);
+			Module1.TVLDSVideoPlayer_Close(Instance);
 		}
 		
 		public static void Start(int Instance) {
-			Module1.cap(Instance);
+			Module1.TVLDSVideoPlayer_Start(Instance);
 		}
 		
 		public static void Stop(int Instance) {
-			Module1.caq(Instance);
+			Module1.TVLDSVideoPlayer_Stop(Instance);
 		}
 		
 		public static void Pause(int Instance) {
-			Module1.car(Instance);
+			Module1.TVLDSVideoPlayer_Pause(Instance);
 		}
 		
 		public static void Resume(int Instance) {
-			Module1.cas(Instance);
+			Module1.TVLDSVideoPlayer_Resume(Instance);
 		}
 		
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool FrameStep(int Instance, uint Frames) {
 			bool result = default(bool);
-			result = Module1.cat(Instance, Frames);
+			result = Module1.TVLDSVideoPlayer_FrameStep(Instance, Frames);
 			return result;
 		}
 		
 		public static void Pump(int Instance) {
-			Module1.cau(Instance);
+			Module1.TVLDSVideoPlayer_Pump(Instance);
 		}
 		
 		public static int GetAspectRatio(int Instance) {
 			int result = default(int);
-			result = Module1.cav(Instance);
+			result = Module1.TVLDSVideoPlayer_GetAspectRatio(Instance);
 			return result;
 		}
 		
 		public static int GetInterlacing(int Instance) {
 			int result = default(int);
-			result = Module1.caw(Instance);
+			result = Module1.TVLDSVideoPlayer_GetInterlacing(Instance);
 			return result;
 		}
 		
 		public static int GetHeight(int Instance) {
 			int result = default(int);
-			result = Module1.cax(Instance);
+			result = Module1.TVLDSVideoPlayer_GetHeight(Instance);
 			return result;
 		}
 		
 		public static int GetWidth(int Instance) {
 			int result = default(int);
-			result = Module1.cay(Instance);
+			result = Module1.TVLDSVideoPlayer_GetWidth(Instance);
 			return result;
 		}
 		
 		public static long GetFramePeriod(int Instance) {
 			long result = default(long);
-			result = Module1.caz(Instance);
+			result = Module1.TVLDSVideoPlayer_GetFramePeriod(Instance);
 			return result;
 		}
 		
 		public static unsafe DSPlayerCapabilities GetCapabilities(int Instance) {
 			DSPlayerCapabilities result = default(DSPlayerCapabilities);
-			DSPlayerCapabilities temp = new DSPlayerCapabilities(Instance, Module1.amz, 0, 0);
+			DSPlayerCapabilities temp = new DSPlayerCapabilities(Instance, Module1.TVLDSVideoPlayer_GetCapabilities, 0, 0);
 			result = temp;
 			return result;
 		}
 		
 		public static uint GetCanFrameStep(int Instance) {
 			uint result = default(uint);
-			result = Module1.cba(Instance);
+			result = Module1.TVLDSVideoPlayer_GetCanFrameStep(Instance);
 			return result;
 		}
 		
@@ -95,7 +95,7 @@ namespace Ixvotix.VideoLab.Native {
 			int stringHandle;
 			string result = default(string);
 			string temp = null;
-			stringHandle = Module1.bmq(Instance);
+			stringHandle = Module1.TVLDSVideoPlayer_GetAudioFilterName(Instance);
 			if (stringHandle != 0) {
 				temp = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(new System.IntPtr(((sbyte*)(Module1.VCL_GetCString(stringHandle)))));
 				Module1.VCL_DestroyAnsiString(stringHandle);
@@ -111,7 +111,7 @@ namespace Ixvotix.VideoLab.Native {
 			int stringHandle;
 			string result = default(string);
 			string temp = null;
-			stringHandle = Module1.bmr(Instance);
+			stringHandle = Module1.TVLDSVideoPlayer_GetAudioCodecName(Instance);
 			if (stringHandle != 0) {
 				temp = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(new System.IntPtr(((sbyte*)(Module1.VCL_GetCString(stringHandle)))));
 				Module1.VCL_DestroyAnsiString(stringHandle);
@@ -125,7 +125,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static uint GetAudioCodec(int Instance) {
 			uint result = default(uint);
-			result = Module1.cbb(Instance);
+			result = Module1.TVLDSVideoPlayer_GetAudioCodec(Instance);
 			return result;
 		}
 		
@@ -133,7 +133,7 @@ namespace Ixvotix.VideoLab.Native {
 			int stringHandle;
 			string result = default(string);
 			string temp = null;
-			stringHandle = Module1.bms(Instance);
+			stringHandle = Module1.TVLDSVideoPlayer_GetVideoFilterName(Instance);
 			if (stringHandle != 0) {
 				temp = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(new System.IntPtr(((sbyte*)(Module1.VCL_GetCString(stringHandle)))));
 				Module1.VCL_DestroyAnsiString(stringHandle);
@@ -149,7 +149,7 @@ namespace Ixvotix.VideoLab.Native {
 			int stringHandle;
 			string result = default(string);
 			string temp = null;
-			stringHandle = Module1.bmt(Instance);
+			stringHandle = Module1.TVLDSVideoPlayer_GetVideoCodecName(Instance);
 			if (stringHandle != 0) {
 				temp = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(new System.IntPtr(((sbyte*)(Module1.VCL_GetCString(stringHandle)))));
 				Module1.VCL_DestroyAnsiString(stringHandle);
@@ -163,39 +163,39 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static uint GetVideoCodec(int Instance) {
 			uint result = default(uint);
-			result = Module1.cbc(Instance);
+			result = Module1.TVLDSVideoPlayer_GetVideoCodec(Instance);
 			return result;
 		}
 		
 		public static long GetDurationTime(int Instance) {
 			long result = default(long);
-			result = Module1.cbe(Instance);
+			result = Module1.TVLDSVideoPlayer_GetDurationTime(Instance);
 			return result;
 		}
 		
 		public static long GetDSCurrentTime(int Instance) {
 			long result = default(long);
-			result = Module1.cbf(Instance);
+			result = Module1.TVLDSVideoPlayer_GetDSCurrentTime(Instance);
 			return result;
 		}
 		
 		public static void SetDSCurrentTime(int Instance, long AValue) {
-			Module1.cbg(Instance, AValue);
+			Module1.TVLDSVideoPlayer_SetDSCurrentTime(Instance, AValue);
 		}
 		
 		public static long GetCurrentFrame(int Instance) {
 			long result = default(long);
-			result = Module1.cbh(Instance);
+			result = Module1.TVLDSVideoPlayer_GetCurrentFrame(Instance);
 			return result;
 		}
 		
 		public static void SetCurrentFrame(int Instance, long AValue) {
-			Module1.cbi(Instance, AValue);
+			Module1.TVLDSVideoPlayer_SetCurrentFrame(Instance, AValue);
 		}
 		
 		public static long GetFramesCount(int Instance) {
 			long result = default(long);
-			result = Module1.cbj(Instance);
+			result = Module1.TVLDSVideoPlayer_GetFramesCount(Instance);
 			return result;
 		}
 	}
@@ -272,7 +272,7 @@ namespace Ixvotix.VideoLab.Native {
 		}
 		
 		public static void Clear(int Instance) {
-			Module1.cbk(Instance);
+			Module1.TVLImageDisplay_Clear(Instance);
 		}
 	}
 	
@@ -316,22 +316,22 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int GetBalance(int Instance) {
 			int result = default(int);
-			result = Module1.cbl(Instance);
+			result = Module1.TALDSAudioPreview_GetBalance(Instance);
 			return result;
 		}
 		
 		public static void SetBalance(int Instance, int AValue) {
-			Module1.cbm(Instance, AValue);
+			Module1.TALDSAudioPreview_SetBalance(Instance, AValue);
 		}
 		
 		public static int GetVolume(int Instance) {
 			int result = default(int);
-			result = Module1.cbn(Instance);
+			result = Module1.TALDSAudioPreview_GetVolume(Instance);
 			return result;
 		}
 		
 		public static void SetVolume(int Instance, int AValue) {
-			Module1.cbo(Instance, AValue);
+			Module1.TALDSAudioPreview_SetVolume(Instance, AValue);
 		}
 	}
 }
@@ -375,23 +375,23 @@ namespace Ixvotix.VideoLab.Native {
 	public class TVLBasicGenericFilter {
 		
 		public static void SendStartCommand(int Instance, uint AWidth, uint AHeight, uint AFrameDelay, VideoFormat AVideoFormat, uint ARatioWidth, uint ARatioHeight) {
-			Module1.cbp(Instance, AWidth, AHeight, AFrameDelay, ((byte)(AVideoFormat)), ARatioWidth, ARatioHeight);
+			Module1.TVLBasicGenericFilter_SendStartCommand(Instance, AWidth, AHeight, AFrameDelay, ((byte)(AVideoFormat)), ARatioWidth, ARatioHeight);
 		}
 		
 		public static void SendStartCommand(int Instance, uint AWidth, uint AHeight, uint AFrameDelay, VideoFormat AVideoFormat) {
-			Module1.cbp(Instance, AWidth, AHeight, AFrameDelay, ((byte)(AVideoFormat)));
+			Module1.TVLBasicGenericFilter_SendStartCommand(Instance, AWidth, AHeight, AFrameDelay, ((byte)(AVideoFormat)));
 		}
 		
 		public static void SendStartCommand(int Instance, uint AWidth, uint AHeight, uint AFrameDelay) {
-			Module1.cbp(Instance, AWidth, AHeight, AFrameDelay);
+			Module1.TVLBasicGenericFilter_SendStartCommand(Instance, AWidth, AHeight, AFrameDelay);
 		}
 		
 		public static void SendStopCommand(int Instance) {
-			Module1.cbq(Instance);
+			Module1.TVLBasicGenericFilter_SendStopCommand(Instance);
 		}
 		
 		public static void ClearQueue(int Instance) {
-			Module1.cbr(Instance);
+			Module1.TVLBasicGenericFilter_ClearQueue(Instance);
 		}
 	}
 	
@@ -451,27 +451,27 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int GetImageHeight(int Instance) {
 			int result = default(int);
-			result = Module1.cbt(Instance);
+			result = Module1.TVLCommonDisplay_GetImageHeight(Instance);
 			return result;
 		}
 		
 		public static int GetImageWidth(int Instance) {
 			int result = default(int);
-			result = Module1.cbu(Instance);
+			result = Module1.TVLCommonDisplay_GetImageWidth(Instance);
 			return result;
 		}
 
         public static int GetVC_ImageTop(int Instance)
         {
             int result = default(int);
-            result = Module1.cbv(Instance);
+            result = Module1.TVLCommonDisplay_GetVC_ImageTop(Instance);
             return result;
         }
 
         public static int GetVC_ImageLeft(int Instance)
         {
             int result = default(int);
-            result = Module1.cbw(Instance);
+            result = Module1.TVLCommonDisplay_GetVC_ImageLeft(Instance);
             return result;
         }
     }
@@ -479,15 +479,15 @@ namespace Ixvotix.VideoLab.Native {
 	public class TVLCommonImageDisplay {
 		
 		public static void Clear(int Instance) {
-			Module1.cbx(Instance);
+			Module1.TVLCommonImageDisplay_Clear(Instance);
 		}
 		
 		public static void DisplayBitmap(int Instance, int ABitmap) {
-			Module1.cby(Instance, ABitmap);
+			Module1.TVLCommonImageDisplay_DisplayBitmap(Instance, ABitmap);
 		}
 		
 		public static unsafe void DisplayImage(int Instance, VideoBuffer AImage) {
-			Module1.cbz(Instance, (Ixvotix.SignalLab.VclStruct.TVLVideoVCInterfaceProxy*)(AImage.GetInterfaceProxy()));
+			Module1.TVLCommonImageDisplay_DisplayImage(Instance, (Ixvotix.SignalLab.VclStruct.TVLVideoVCInterfaceProxy*)(AImage.GetInterfaceProxy()));
 		}
 	}
 }
@@ -560,15 +560,15 @@ namespace Ixvotix.VideoLab.Native {
 	public class TVLCommonROIGenFilter {
 		
 		public static void Start(int Instance) {
-			Module1.cce(Instance);
+			Module1.TVLCommonROIGenFilter_Start(Instance);
 		}
 		
 		public static void Stop(int Instance) {
-			Module1.ccf(Instance);
+			Module1.TVLCommonROIGenFilter_Stop(Instance);
 		}
 		
 		public static void Pump(int Instance) {
-			Module1.ccg(Instance);
+			Module1.TVLCommonROIGenFilter_Pump(Instance);
 		}
 	}
 	
@@ -593,19 +593,19 @@ namespace Ixvotix.VideoLab.Native {
 	public class TVLCommonGen {
 		
 		public static void Pump(int Instance) {
-			Module1.cch(Instance);
+			Module1.TVLCommonGen_Pump(Instance);
 		}
 		
 		public static void Start(int Instance) {
-			Module1.cci(Instance);
+			Module1.TVLCommonGen_Start(Instance);
 		}
 		
 		public static void Stop(int Instance) {
-			Module1.ccj(Instance);
+			Module1.TVLCommonGen_Stop(Instance);
 		}
 		
 		public static void SetImageSize(int Instance, int AValue) {
-			Module1.cck(Instance, AValue);
+			Module1.TVLCommonGen_SetImageSize(Instance, AValue);
 		}
 	}
 	
@@ -613,13 +613,13 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static long Get_CurrentFrame(int Instance) {
 			long result = default(long);
-			result = Module1.ccl(Instance);
+			result = Module1.TVLBaseCommonLogger_Get_CurrentFrame(Instance);
 			return result;
 		}
 		
 		public static long Get_CurrentTime(int Instance) {
 			long result = default(long);
-			result = Module1.ccm(Instance);
+			result = Module1.TVLBaseCommonLogger_Get_CurrentTime(Instance);
 			return result;
 		}
 	}
