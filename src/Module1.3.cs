@@ -127,7 +127,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSVideoPreviewDock.TLPCom
 
 internal static unsafe int ResolveDSVideoPreviewDockFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonDisplayFunction(function_name));
   return TempResult;
 }
@@ -139,7 +139,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplay.TLPCompRegis
 
 internal static unsafe int ResolveImageDisplayFunction2(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonImageDisplayFunction(function_name));
   return TempResult;
 }
@@ -151,7 +151,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplayLayer.TLPComp
 
 internal static unsafe int ResolveImageDisplayLayerFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayFunction2(function_name));
   return TempResult;
 }
@@ -163,7 +163,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicImageDisplayElement.
 
 internal static unsafe int ResolveExternalImageDisplayFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayFunction2(function_name));
   return TempResult;
 }
@@ -175,7 +175,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayEleme
 
 internal static unsafe int ResolveExternalImageDisplayElementFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveExternalImageDisplayFunction(function_name));
   return TempResult;
 }
@@ -187,7 +187,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayMatri
 
 internal static unsafe int ResolveExternalImageDisplayMatrixLayerFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveExternalImageDisplayFunction(function_name));
   return TempResult;
 }
@@ -199,7 +199,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSBasicVideoPreview.TLPCo
 
 internal static unsafe int ResolveDSBasicVideoPreviewFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : 0);
   return TempResult;
 }
@@ -211,7 +211,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSVideoPreview.TLPCompReg
 
 internal static unsafe int ResolveDSVideoPreviewFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveDSBasicVideoPreviewFunction(function_name));
   return TempResult;
 }
@@ -223,7 +223,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TALDSAudioPreview.TLPCompReg
 
 internal static unsafe int ResolveDSAudioPreviewFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : 0);
   return TempResult;
 }
@@ -313,7 +313,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicGenericFilter.TLPCom
 
 internal static unsafe int ResolveBasicGenericFilterFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonFilterFunction(function_name));
   return TempResult;
 }
@@ -325,7 +325,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicStartGenericFilter.T
 
 internal static unsafe int ResolveBasicStartGenericFilterFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveBasicGenericFilterFunction(function_name));
   return TempResult;
 }
@@ -411,7 +411,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicGenericGen.TLPCompRe
 
 internal static unsafe int ResolveBasicGenericGenFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonGenFunction(function_name));
   return TempResult;
 }
@@ -423,8 +423,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBitmap.TLPCompRegisterCla
 
 internal static unsafe int ResolveBitmapFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.cbs(function_name));
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveLibraryFunction(function_name));
   return TempResult;
 }
 
@@ -435,8 +435,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonDisplay.TLPCompRegi
 
 internal static unsafe int ResolveCommonDisplayFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ccc(function_name));
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveLibraryFunction(function_name));
   return TempResult;
 }
 
@@ -447,7 +447,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonImageDisplay.TLPCom
 
 internal static unsafe int ResolveCommonImageDisplayFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonDisplayFunction(function_name));
   return TempResult;
 }
@@ -576,7 +576,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLTransparency.TLPCompRegis
 
 internal static unsafe int ResolveTransparencyFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : 0);
   return TempResult;
 }
@@ -588,7 +588,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonFilter.TLPCompRegis
 
 internal static unsafe int ResolveCommonFilterFunction(sbyte* function_name) {
   int TempResult;
-  int Result = VCL_GetFunction(Module1.bcn(), function_name);
+  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : 0);
   return TempResult;
 }

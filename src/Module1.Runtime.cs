@@ -226,22 +226,6 @@ internal partial class Module1
 	internal static unsafe int ResolveBaseCaptureDeviceFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
 	internal static unsafe int ResolveBaseCaptureGraphFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
 	internal static unsafe int ResolveBaseDeviceItemFunction(sbyte* function_name) => ResolveLibraryFunction(function_name);
-	internal static unsafe int bwx(sbyte* function_name) => ResolveLibraryFunction(function_name);
-	internal static unsafe int cbs(sbyte* function_name) => ResolveLibraryFunction(function_name);
-	internal static unsafe int ccc(sbyte* function_name) => ResolveLibraryFunction(function_name);
-	internal static unsafe int ccp(sbyte* function_name) => ResolveLibraryFunction(function_name);
-
-	// The DirectShow compression item classes derive from the plain ones.
-
-	internal static unsafe int ccr(sbyte* function_name)
-	{
-		return ResolveVideoCompressionItemFunction(function_name);
-	}
-
-	internal static unsafe int ccs(sbyte* function_name)
-	{
-		return ResolveVideoCompressionItemsFunction(function_name);
-	}
 
 	// Destructors of the native event dispatchers: each frees the handles it holds.
 

@@ -23,21 +23,6 @@ internal partial class Module1
 		return LibraryHandle;
 	}
 
-	internal static int bcn()
-	{
-		return GetLibraryHandle();
-	}
-
-	internal static int bco()
-	{
-		return GetLibraryHandle();
-	}
-
-	internal static int bcp()
-	{
-		return GetLibraryHandle();
-	}
-
 	internal static unsafe int VCL_GetFunction(int library, sbyte* function_name)
 	{
 		return Vcl.Native.Access.VCL_GetFunction(library, new string(function_name));

@@ -584,7 +584,7 @@ internal partial class Module1
 
 	internal static unsafe int ResolveVclFunction(sbyte* function_name)
 	{
-		int address = VCL_GetFunction(bco(), function_name);
+		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
 		{
 			return address;
@@ -665,7 +665,7 @@ internal partial class Module1
 
 	internal static unsafe int ResolveVclFunctionOrDefault(sbyte* function_name)
 	{
-		int address = VCL_GetFunction(bco(), function_name);
+		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
 		{
 			return address;
@@ -788,12 +788,12 @@ internal partial class Module1
 
 	internal static unsafe int ResolveVclFunctionWithLookup(sbyte* function_name)
 	{
-		int address = VCL_GetFunction(bcn(), function_name);
+		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
 		{
 			return address;
 		}
-		return bwx(function_name);
+		return ResolveLibraryFunction(function_name);
 	}
 
 	internal static unsafe Ixvotix.VideoLab.Native.Call.TVLAVILogger.TLPCompRegisterClass__* RegisterTVLAVILogger(Ixvotix.VideoLab.Native.Call.TVLAVILogger.TLPCompRegisterClass__* registration)
@@ -804,7 +804,7 @@ internal partial class Module1
 
 	internal static unsafe int ResolveVclFunctionWithSearch(sbyte* function_name)
 	{
-		int address = VCL_GetFunction(bcn(), function_name);
+		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
 		{
 			return address;
@@ -864,7 +864,7 @@ internal partial class Module1
 
 	internal static unsafe int ResolveVclPlayerFunction(sbyte* function_name)
 	{
-		int address = VCL_GetFunction(bcn(), function_name);
+		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
 		{
 			return address;
@@ -880,7 +880,7 @@ internal partial class Module1
 
 	internal static unsafe int ResolveVclPlayerFunctionAlt(sbyte* function_name)
 	{
-		int address = VCL_GetFunction(bcn(), function_name);
+		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
 		{
 			return address;

@@ -22,7 +22,7 @@ namespace Ixvotix
                     bool a_IsInitialized = false;
                     try
                     {
-                        Module1.bcp();
+                        Module1.GetLibraryHandle();
                         a_IsInitialized = true;
                     }
                     finally
@@ -39,7 +39,7 @@ namespace Ixvotix
                     bool a_IsInitialized = false;
                     try
                     {
-                        Module1.bcp();
+                        Module1.GetLibraryHandle();
                         a_IsInitialized = true;
                     }
                     finally
@@ -56,7 +56,7 @@ namespace Ixvotix
                     bool a_IsInitialized = false;
                     try
                     {
-                        Module1.bcp();
+                        Module1.GetLibraryHandle();
                         a_IsInitialized = true;
                     }
                     finally
@@ -271,7 +271,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonROIFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -290,7 +290,7 @@ internal unsafe partial class Module1
     internal static int ResolveGeneratorFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonROIGenFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -328,7 +328,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonROISizeFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -347,7 +347,7 @@ internal unsafe partial class Module1
     internal static int ResolveFilterAutoSizebleOutputFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -366,7 +366,7 @@ internal unsafe partial class Module1
     internal static int ResolveGeometricTransfromFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -385,7 +385,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonROIMatrixSizeFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -404,7 +404,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonROIMatrixSizeAnchorFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -423,7 +423,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonROIMatrixFilterIntermidiateFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -442,7 +442,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonGenFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -461,7 +461,7 @@ internal unsafe partial class Module1
     internal static int ResolveBaseCommonLoggerFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
     internal static int ResolveCommonLoggerFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -545,7 +545,7 @@ internal unsafe partial class Module1
     internal static int ResolveKeyFramesFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -564,7 +564,7 @@ internal unsafe partial class Module1
     internal static int ResolveVideoCompressionItemFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -583,7 +583,7 @@ internal unsafe partial class Module1
     internal static int ResolveVideoCompressionItemsFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -602,7 +602,7 @@ internal unsafe partial class Module1
     internal static int ResolveVideoCompressionFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -621,14 +621,14 @@ internal unsafe partial class Module1
     internal static int ResolveDrawFilterLayerFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
         }
         else
         {
-            _c_result = ccp(function_name);
+            _c_result = ResolveLibraryFunction(function_name);
         }
         return _c_result;
     }
@@ -640,14 +640,14 @@ internal unsafe partial class Module1
     internal static int ResolveDSVideoCompressionItemFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
         }
         else
         {
-            _c_result = ccr(function_name);
+            _c_result = ResolveVideoCompressionItemFunction(function_name);
         }
         return _c_result;
     }
@@ -659,14 +659,14 @@ internal unsafe partial class Module1
     internal static int ResolveDSVideoCompressionItemsFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
         }
         else
         {
-            _c_result = ccs(function_name);
+            _c_result = ResolveVideoCompressionItemsFunction(function_name);
         }
         return _c_result;
     }
@@ -678,7 +678,7 @@ internal unsafe partial class Module1
     internal static int ResolveDSVideoCompressionFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -697,7 +697,7 @@ internal unsafe partial class Module1
     internal static int ResolveDSDigitalVideoFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -716,7 +716,7 @@ internal unsafe partial class Module1
     internal static int ResolveDSVideoInterlacingFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -735,7 +735,7 @@ internal unsafe partial class Module1
     internal static int ResolvePointFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -754,7 +754,7 @@ internal unsafe partial class Module1
     internal static int ResolveSizeFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -773,7 +773,7 @@ internal unsafe partial class Module1
     internal static int ResolveFilterOutputSizeFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -792,7 +792,7 @@ internal unsafe partial class Module1
     internal static int ResolveIntegerSizeFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -811,7 +811,7 @@ internal unsafe partial class Module1
     internal static int ResolveMaskSizeFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -830,7 +830,7 @@ internal unsafe partial class Module1
     internal static int ResolveRectRegionFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -849,7 +849,7 @@ internal unsafe partial class Module1
     internal static int ResolveOptionalRectRegionFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -868,7 +868,7 @@ internal unsafe partial class Module1
     internal static int ResolveVideoFormatSettingsFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -887,7 +887,7 @@ internal unsafe partial class Module1
     internal static int ResolveSinkFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -906,7 +906,7 @@ internal unsafe partial class Module1
     internal static int ResolveSyncSinkFilterFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -925,7 +925,7 @@ internal unsafe partial class Module1
     internal static int ResolveBasicAspectRatioFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -944,7 +944,7 @@ internal unsafe partial class Module1
     internal static int ResolveAspectRatioFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -963,7 +963,7 @@ internal unsafe partial class Module1
     internal static int ResolveOptionalVideoFormatFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -982,7 +982,7 @@ internal unsafe partial class Module1
     internal static int ResolveVideoSizeFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -1001,7 +1001,7 @@ internal unsafe partial class Module1
     internal static int ResolveOptionalVideoSizeFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;
@@ -1020,7 +1020,7 @@ internal unsafe partial class Module1
     internal static int ResolveWienerNoiseLevelsFunction(sbyte* function_name)
     {
         int _c_result;
-        int vcl_function = VCL_GetFunction(bcn(), function_name);
+        int vcl_function = VCL_GetFunction(GetLibraryHandle(), function_name);
         if (vcl_function != 0)
         {
             _c_result = vcl_function;

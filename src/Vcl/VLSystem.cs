@@ -310,7 +310,7 @@ namespace Ixvotix.VideoLab.Native {
 public class TVLDSCapture {
     public static int _LoagVCLLibrary_()
     {
-        int Result = Module1.bcn();
+        int Result = Module1.GetLibraryHandle();
         return Result;
     }
 

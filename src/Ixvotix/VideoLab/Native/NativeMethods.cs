@@ -5,8 +5,8 @@ namespace Ixvotix.VideoLab.Native
 	internal static class NativeMethods
 	{
 		// The library; EnsureVCLLibraryLoaded for the generic filter and generator units
-		internal static int LoadVCLLibrary() => Module1.bcn();
-		internal static int EnsureVCLLibraryLoaded() => Module1.bco();
+		internal static int LoadVCLLibrary() => Module1.GetLibraryHandle();
+		internal static int EnsureVCLLibraryLoaded() => Module1.GetLibraryHandle();
 
 		// TVLAVIPlayer
 		static int _AVIPlayerClose;

@@ -22,7 +22,7 @@ namespace Ixvotix.VideoLab.Native {
 public class TVLDSImageDisplay {
     public static int _LoagVCLLibrary_()
     {
-        int Result = Module1.bcn();
+        int Result = Module1.GetLibraryHandle();
         return Result;
     }
     

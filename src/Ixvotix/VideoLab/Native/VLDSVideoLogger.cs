@@ -17,7 +17,7 @@ namespace Ixvotix.VideoLab.Native {
 public class TVLDSVideoLogger {
     public static int _LoagVCLLibrary_()
     {
-        int Result = Module1.bcn();
+        int Result = Module1.GetLibraryHandle();
         return Result;
     }
     

@@ -6,7 +6,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int _LoagVCLLibrary_() {
 			int result = default(int);
-			result = Module1.bcn();
+			result = Module1.GetLibraryHandle();
 			return result;
 		}
 		
@@ -258,7 +258,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int _LoagVCLLibrary_() {
 			int result = default(int);
-			result = Module1.bcn();
+			result = Module1.GetLibraryHandle();
 			return result;
 		}
 	}
@@ -267,7 +267,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int _LoagVCLLibrary_() {
 			int result = default(int);
-			result = Module1.bcn();
+			result = Module1.GetLibraryHandle();
 			return result;
 		}
 		
@@ -280,7 +280,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int _LoagVCLLibrary_() {
 			int result = default(int);
-			result = Module1.bcn();
+			result = Module1.GetLibraryHandle();
 			return result;
 		}
 	}
@@ -292,7 +292,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int _LoagVCLLibrary_() {
 			int result = default(int);
-			result = Module1.bcn();
+			result = Module1.GetLibraryHandle();
 			return result;
 		}
 	}
@@ -301,7 +301,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int _LoagVCLLibrary_() {
 			int result = default(int);
-			result = Module1.bcn();
+			result = Module1.GetLibraryHandle();
 			return result;
 		}
 	}
@@ -442,7 +442,7 @@ namespace Ixvotix.VideoLab.Native {
 		
 		public static int _LoagVCLLibrary_() {
 			int result = default(int);
-			result = Module1.bcn();
+			result = Module1.GetLibraryHandle();
 			return result;
 		}
 	}
