@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 partial class Module1 {
 
 internal static unsafe void* ReleaseProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* c, uint h) {
-  Module1.bmw(c);
+  Module1.DestructProgressEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -13,8 +13,8 @@ internal static unsafe void InvokeProgressEventCallback(Ixvotix.VideoLab.Native.
   Module1.GetProgressEventTarget((NativeBufferRef*) (c)).Delegate(P1, P2, P3, P4);
 }
 
-internal static unsafe void* ReleaseEventHandlerCallback2(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* c, uint h) {
-  Module1.bna(c);
+internal static unsafe void* ReleaseVideoPlayerEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* c, uint h) {
+  Module1.DestructVideoPlayerEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -24,7 +24,7 @@ internal static unsafe void InvokeEventHandlerCallback(Ixvotix.VideoLab.Native.V
 }
 
 internal static unsafe void* ReleaseTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* c, uint h) {
-  Module1.bne(c);
+  Module1.DestructTextCaptionEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -137,7 +137,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplay.TLPCompRegis
   return c;
 }
 
-internal static unsafe int ResolveImageDisplayFunction2(sbyte* function_name) {
+internal static unsafe int ResolveImageDisplayClassFunction(sbyte* function_name) {
   int TempResult;
   int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
   TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonImageDisplayFunction(function_name));
@@ -152,7 +152,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplayLayer.TLPComp
 internal static unsafe int ResolveImageDisplayLayerFunction(sbyte* function_name) {
   int TempResult;
   int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayFunction2(function_name));
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayClassFunction(function_name));
   return TempResult;
 }
 
@@ -164,7 +164,7 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicImageDisplayElement.
 internal static unsafe int ResolveExternalImageDisplayFunction(sbyte* function_name) {
   int TempResult;
   int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayFunction2(function_name));
+  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayClassFunction(function_name));
   return TempResult;
 }
 
@@ -229,7 +229,7 @@ internal static unsafe int ResolveDSAudioPreviewFunction(sbyte* function_name) {
 }
 
 internal static unsafe void* ReleaseMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* c, uint h) {
-  Module1.bos(c);
+  Module1.DestructMouseMoveEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -239,7 +239,7 @@ internal static unsafe void InvokeMouseMoveEventCallback(Ixvotix.VideoLab.Native
 }
 
 internal static unsafe void* ReleaseMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* c, uint h) {
-  Module1.bow(c);
+  Module1.DestructMouseEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -331,7 +331,7 @@ internal static unsafe int ResolveBasicStartGenericFilterFunction(sbyte* functio
 }
 
 internal static unsafe void* ReleaseFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* c, uint h) {
-  Module1.bpm(c);
+  Module1.DestructFilterEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -341,7 +341,7 @@ internal static unsafe void InvokeFilterEventCallback(Ixvotix.VideoLab.Native.VL
 }
 
 internal static unsafe void* ReleaseStartNotifyCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* c, uint h) {
-  Module1.bpq(c);
+  Module1.DestructStartNotifyCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -453,7 +453,7 @@ internal static unsafe int ResolveCommonImageDisplayFunction(sbyte* function_nam
 }
 
 internal static unsafe void* ReleaseCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* c, uint h) {
-  Module1.bqm(c);
+  Module1.DestructCommonMouseMoveCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -463,7 +463,7 @@ internal static unsafe void InvokeCommonMouseMoveCallback(Ixvotix.VideoLab.Nativ
 }
 
 internal static unsafe void* ReleaseCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* c, uint h) {
-  Module1.bqq(c);
+  Module1.DestructCommonMouseCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -473,7 +473,7 @@ internal static unsafe void InvokeCommonMouseCallback(Ixvotix.VideoLab.Native.VL
 }
 
 internal static unsafe void* ReleaseCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* c, uint h) {
-  Module1.bqu(c);
+  Module1.DestructCommonEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }

@@ -412,7 +412,7 @@ internal partial class Module1
 
 	// TVLImageDisplay
 	static int _TVLImageDisplay_Clear;
-	internal static unsafe void TVLImageDisplay_Clear(int Instance) => CallVcl(ref _TVLImageDisplay_Clear, &ResolveImageDisplayFunction2, "TVLImageDisplay_Clear", Instance);
+	internal static unsafe void TVLImageDisplay_Clear(int Instance) => CallVcl(ref _TVLImageDisplay_Clear, &ResolveImageDisplayClassFunction, "TVLImageDisplay_Clear", Instance);
 
 	// TALDSAudioPreview
 	static int _TALDSAudioPreview_GetBalance;

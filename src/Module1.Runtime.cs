@@ -9,15 +9,15 @@ internal partial class Module1
 	internal static uint __native_dllmain_reason = uint.MaxValue;
 	internal static uint __native_vcclrit_reason = uint.MaxValue;
 	internal static __enative_startup_state __native_startup_state;
-	internal static bool tn, tp, ty, to, sz;
-	internal static int te, su, tq, xk;
-	internal static b.Progress.State sx, tc, th, tk;
-	internal static uint xg, __exit_list_size_app_domain;
-	internal static unsafe std._Fac_node* vu;
-	internal static unsafe void* xj;
+	internal static bool NativeInitialized, ProcessInitialized, RuntimeStarted, IsInitialized, ProgressPending;
+	internal static int ExitArmed, ExitHandled, ReferenceCount, LockDepth;
+	internal static b.Progress.State ExitProgress, LoadProgress, HostProgress, UnloadProgress;
+	internal static uint __exit_list_size_m, __exit_list_size_app_domain;
+	internal static unsafe std._Fac_node* FacetList;
+	internal static unsafe void* SyncHandle;
 	// Exit lists of function pointers. Mono can't load a pointer-to-function-pointer type, so they
 	// are kept as plain pointers.
-	internal static unsafe void* xh, xi, __onexitbegin_app_domain, __onexitend_app_domain;
+	internal static unsafe void* __onexitbegin_m, __onexitend_m, __onexitbegin_app_domain, __onexitend_app_domain;
 	static readonly object LockitLock = new object();
 
 	[ModuleInitializer]
@@ -50,91 +50,91 @@ internal partial class Module1
 	}
 
 	// Each step first names itself in the support's message, which a failure then reports.
-	internal static unsafe void axv(b.LanguageSupport* support)
+	internal static unsafe void InitializeModule(b.LanguageSupport* support)
 	{
 		OnDefaultAppDomainLoadFailed(support);
 		_initatexit_app_domain();
 		RegisterClasses();
 		OnUnloadEventRegistrationFailed(support);
-		te = 1;
-		to = true;
+		ExitArmed = 1;
+		IsInitialized = true;
 	}
 
 	// The default domain's process-wide exit list.
-	internal static unsafe void axh()
+	internal static unsafe void InitializeProcessExitList()
 	{
-		if (AppDomain.CurrentDomain.IsDefaultAppDomain() && xh == null)
+		if (AppDomain.CurrentDomain.IsDefaultAppDomain() && __onexitbegin_m == null)
 		{
 			_initatexit_m();
 		}
 	}
 
-	internal static void axy()
+	internal static void ClearInitialized()
 	{
-		to = false;
+		IsInitialized = false;
 	}
 
-	internal static bool axd()
+	internal static bool IsDefaultDomain()
 	{
 		return AppDomain.CurrentDomain.IsDefaultAppDomain();
 	}
 
-	internal static bool axe()
+	internal static bool IsNonDefaultDomain()
 	{
 		return !AppDomain.CurrentDomain.IsDefaultAppDomain();
 	}
 
-	internal static void bwd(string message, Exception innerException)
+	internal static void ThrowLoadException(string message, Exception innerException)
 	{
 		throw new InvalidOperationException(message, innerException);
 	}
 
-	internal static void bwf(Exception innerException, Exception nestedException)
+	internal static void ThrowNestedLoadException(Exception innerException, Exception nestedException)
 	{
 		throw new InvalidOperationException("A nested exception occurred after the one that made the module fail to load.", nestedException ?? innerException);
 	}
 
-	internal static void bwg(EventHandler handler)
+	internal static void AddDomainUnloadHandler(EventHandler handler)
 	{
 		AppDomain.CurrentDomain.DomainUnload += handler;
 	}
 
-	internal static unsafe sbyte* bwl(std.af* text)
+	internal static unsafe sbyte* GetStringChars(std.af* text)
 	{
 		return (sbyte*)text;
 	}
 
-	internal static void bwn(int lockId)
+	internal static void EnterLockit(int lockId)
 	{
 		Monitor.Enter(LockitLock);
 	}
 
-	internal static void bwo(int lockId)
+	internal static void LeaveLockit(int lockId)
 	{
 		Monitor.Exit(LockitLock);
 	}
 
 	// The facet stays with the locale that made it.
-	internal static unsafe void azb(std._Fac_node* node)
+	internal static unsafe void DestructFacNode(std._Fac_node* node)
 	{
 	}
 
-	internal static unsafe void azi(object value)
+	internal static unsafe void AllocSyncHandle(object value)
 	{
-		xj = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+		SyncHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 	}
 
-	internal static unsafe object azj()
+	internal static unsafe object GetSyncTarget()
 	{
-		return xj != null ? GCHandle.FromIntPtr(new IntPtr(xj)).Target : null;
+		return SyncHandle != null ? GCHandle.FromIntPtr(new IntPtr(SyncHandle)).Target : null;
 	}
 
-	internal static unsafe void azk()
+	internal static unsafe void FreeSyncHandle()
 	{
-		if (xj != null)
+		if (SyncHandle != null)
 		{
-			GCHandle.FromIntPtr(new IntPtr(xj)).Free();
-			xj = null;
+			GCHandle.FromIntPtr(new IntPtr(SyncHandle)).Free();
+			SyncHandle = null;
 		}
 	}
 
@@ -165,7 +165,7 @@ internal partial class Module1
 
 	internal static unsafe void _exit_callback()
 	{
-		RunExitList(ref xh, ref xi);
+		RunExitList(ref __onexitbegin_m, ref __onexitend_m);
 	}
 
 	// Runs a list's functions last first, then frees it.
@@ -229,21 +229,21 @@ internal partial class Module1
 
 	// Destructors of the native event dispatchers: each frees the handles it holds.
 
-	internal static unsafe void bcx(Ixvotix.VideoLab.Native.SLGenericFilter._CALLBACK_ProcessDataEvent_* callback)
+	internal static unsafe void DestructProcessDataCallback(Ixvotix.VideoLab.Native.SLGenericFilter._CALLBACK_ProcessDataEvent_* callback)
 	{
 		FreeProcessDataHandle((NativeRefHandle*)callback);
 		FreeObjectHandle((NativeCopyHandle*)((byte*)callback + 4));
 	}
 
-	internal static unsafe void bdi(Ixvotix.VideoLab.Native.VLGenericGen._CALLBACK_GenerateEvent_* callback)
+	internal static unsafe void DestructGenerateCallback(Ixvotix.VideoLab.Native.VLGenericGen._CALLBACK_GenerateEvent_* callback)
 	{
 		FreeGenerateHandle((NativeValueHolder*)callback);
 		FreeObjectHandle((NativeCopyHandle*)((byte*)callback + 4));
 	}
 
-	internal static unsafe void bhf(Ixvotix.VideoLab.Native.VLAVILogger._CALLBACK_ErrorEvent_* callback) { FreeErrorEventHandle((NativeSlotHandle*)callback); }
-	internal static unsafe void bhs(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressHandle((NativeCounterHandle*)callback); }
-	internal static unsafe void bhw(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((NativeBufferHandle*)callback); }
+	internal static unsafe void DestructAviLoggerErrorCallback(Ixvotix.VideoLab.Native.VLAVILogger._CALLBACK_ErrorEvent_* callback) { FreeErrorEventHandle((NativeSlotHandle*)callback); }
+	internal static unsafe void DestructProgressCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressHandle((NativeCounterHandle*)callback); }
+	internal static unsafe void DestructEventHandlerCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((NativeBufferHandle*)callback); }
 	internal static unsafe void DestructTextCaptionCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_TextCaptionEvent_* callback) { FreeTextCaptionHandle((NativeStreamHandle*)callback); }
 	internal static unsafe void DestructPlayerErrorCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ErrorEvent_* callback) { FreeErrorHandle((NativeFrameHandle*)callback); }
 	internal static unsafe void DestructCaptureErrorCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_ErrorEvent_* callback) { FreeCaptureErrorHandle((NativeSourceHandle*)callback); }
@@ -252,17 +252,17 @@ internal partial class Module1
 	internal static unsafe void DestructVideoSourceEventCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_EventHandler_* callback) { FreeVideoSourceEventHandle((NativeRecordA*)callback); }
 	internal static unsafe void DestructRawCaptionDataCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_OnRawCaptionData_* callback) { FreeRawCaptionDataHandle((NativeRecordB*)callback); }
 	internal static unsafe void DestructImageDisplayEventCallback(Ixvotix.VideoLab.Native.VLDSImageDisplay._CALLBACK_EventHandler_* callback) { FreeImageDisplayEventHandle((NativeRecordC*)callback); }
-	internal static unsafe void bmw(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressEventHandle((NativeBufferRef*)callback); }
-	internal static unsafe void bna(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((NativeBufferList*)callback); }
-	internal static unsafe void bne(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* callback) { FreeTextCaptionHandle((NativeFrameRef*)callback); }
-	internal static unsafe void bos(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* callback) { FreeMouseMoveEventHandle((NativeFilterRef*)callback); }
-	internal static unsafe void bow(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* callback) { FreeMouseEventHandle((NativeFilterList*)callback); }
-	internal static unsafe void bpm(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* callback) { FreeFilterEventHandle((NativeStreamRef*)callback); }
-	internal static unsafe void bpq(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* callback) { FreeStartNotifyHandle((NativeStreamList*)callback); }
-	internal static unsafe void bqm(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* callback) { FreeCommonMouseMoveHandle((NativeSampleRef*)callback); }
-	internal static unsafe void bqq(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* callback) { FreeCommonMouseEventHandle((NativeSampleList*)callback); }
-	internal static unsafe void bqu(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* callback) { FreeCommonEventHandle((NativeTimerRef*)callback); }
-	internal static unsafe void bsx(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* callback) { FreeHandle((NativeKeyFrameRef*)callback); }
+	internal static unsafe void DestructProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressEventHandle((NativeBufferRef*)callback); }
+	internal static unsafe void DestructVideoPlayerEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((NativeBufferList*)callback); }
+	internal static unsafe void DestructTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* callback) { FreeTextCaptionHandle((NativeFrameRef*)callback); }
+	internal static unsafe void DestructMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* callback) { FreeMouseMoveEventHandle((NativeFilterRef*)callback); }
+	internal static unsafe void DestructMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* callback) { FreeMouseEventHandle((NativeFilterList*)callback); }
+	internal static unsafe void DestructFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* callback) { FreeFilterEventHandle((NativeStreamRef*)callback); }
+	internal static unsafe void DestructStartNotifyCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* callback) { FreeStartNotifyHandle((NativeStreamList*)callback); }
+	internal static unsafe void DestructCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* callback) { FreeCommonMouseMoveHandle((NativeSampleRef*)callback); }
+	internal static unsafe void DestructCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* callback) { FreeCommonMouseEventHandle((NativeSampleList*)callback); }
+	internal static unsafe void DestructCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* callback) { FreeCommonEventHandle((NativeTimerRef*)callback); }
+	internal static unsafe void DestructLoggerProgressCallback(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* callback) { FreeHandle((NativeKeyFrameRef*)callback); }
 
 	// The module's static registrations: each class's static registration object names the class.
 

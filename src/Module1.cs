@@ -48,60 +48,60 @@ internal partial class Module1
 
 	internal static bool ShouldCleanupRuntime()
 	{
-		return (axd() && !tn) || (axe() && !tp && __native_startup_state == __enative_startup_state.__uninitialized);
+		return (IsDefaultDomain() && !NativeInitialized) || (IsNonDefaultDomain() && !ProcessInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
 	internal static bool GetIsInitialized()
 	{
-		return to;
+		return IsInitialized;
 	}
 
 	internal static void ResetExitArmed()
 	{
-		te = 0;
+		ExitArmed = 0;
 	}
 
 	internal static void ResetExitHandled()
 	{
-		su = 0;
+		ExitHandled = 0;
 	}
 
 	internal static void ClearProgressPending()
 	{
-		sz = false;
+		ProgressPending = false;
 	}
 
 	internal static void ResetHostProgress()
 	{
-		th = b.Progress.State.NotStarted;
+		HostProgress = b.Progress.State.NotStarted;
 	}
 
 	internal static void ResetLoadProgress()
 	{
-		tc = b.Progress.State.NotStarted;
+		LoadProgress = b.Progress.State.NotStarted;
 	}
 
 	internal static void ResetUnloadProgress()
 	{
-		tk = b.Progress.State.NotStarted;
+		UnloadProgress = b.Progress.State.NotStarted;
 	}
 
 	internal static void ResetExitProgress()
 	{
-		sx = b.Progress.State.NotStarted;
+		ExitProgress = b.Progress.State.NotStarted;
 	}
 
 	internal static unsafe void OnDefaultAppDomainLoadFailed(b.LanguageSupport* support)
 	{
 		SetGcHandleTarget((GcHandleSlot*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		axh();
+		InitializeProcessExitList();
 	}
 
 	[DebuggerStepThrough]
 	internal static unsafe void OnUnloadEventRegistrationFailed(b.LanguageSupport* support)
 	{
 		SetGcHandleTarget((GcHandleSlot*)support, "The C++ module failed to load during registration for the unload events.\n");
-		bwg(new EventHandler(OnAppDomainExit));
+		AddDomainUnloadHandler(new EventHandler(OnAppDomainExit));
 	}
 
 	internal static void CallAppExitCallback()
@@ -112,14 +112,14 @@ internal partial class Module1
 	internal static unsafe int RunExitCallbacks(void* cookie)
 	{
 		_exit_callback();
-		tn = false;
-		if (ty)
+		NativeInitialized = false;
+		if (RuntimeStarted)
 		{
 			_cexit();
 			__native_startup_state = __enative_startup_state.__uninitialized;
-			ty = false;
+			RuntimeStarted = false;
 		}
-		tp = false;
+		ProcessInitialized = false;
 		return 0;
 	}
 
@@ -127,13 +127,13 @@ internal partial class Module1
 	[PrePrepareMethod]
 	internal static void OnAppDomainExit(object source, EventArgs arguments)
 	{
-		if (te != 0 && Interlocked.Exchange(ref su, 1) == 0)
+		if (ExitArmed != 0 && Interlocked.Exchange(ref ExitHandled, 1) == 0)
 		{
-			bool lastReference = Interlocked.Decrement(ref tq) == 0;
+			bool lastReference = Interlocked.Decrement(ref ReferenceCount) == 0;
 			_app_exit_callback();
 			if (lastReference)
 			{
-				axy();
+				ClearInitialized();
 			}
 		}
 	}
@@ -144,20 +144,20 @@ internal partial class Module1
 	{
 		try
 		{
-			bool lastReference = Interlocked.Decrement(ref tq) == 0;
+			bool lastReference = Interlocked.Decrement(ref ReferenceCount) == 0;
 			CallAppExitCallback();
 			if (lastReference)
 			{
-				axy();
+				ClearInitialized();
 			}
 		}
 		catch (Exception exception)
 		{
-			bwf(innerException, exception);
+			ThrowNestedLoadException(innerException, exception);
 		}
 		catch
 		{
-			bwf(innerException, null);
+			ThrowNestedLoadException(innerException, null);
 		}
 	}
 
@@ -176,10 +176,10 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref tq);
+				Interlocked.Increment(ref ReferenceCount);
 				referenced = true;
 			}
-			axv(support);
+			InitializeModule(support);
 		}
 		catch (Exception exception)
 		{
@@ -187,7 +187,7 @@ internal partial class Module1
 			{
 				ReleaseExitReference(support, exception);
 			}
-			bwd(GetGcHandleString((GcHandleSlot*)support), exception);
+			ThrowLoadException(GetGcHandleString((GcHandleSlot*)support), exception);
 		}
 		catch
 		{
@@ -195,7 +195,7 @@ internal partial class Module1
 			{
 				ReleaseExitReference(support, null);
 			}
-			bwd(GetGcHandleString((GcHandleSlot*)support), (Exception)null);
+			ThrowLoadException(GetGcHandleString((GcHandleSlot*)support), (Exception)null);
 		}
 	}
 
@@ -246,12 +246,12 @@ internal partial class Module1
 
 	internal static unsafe sbyte* GetLogicErrorWhat(std.logic_error* error)
 	{
-		return bwl((std.af*)((byte*)error + 12));
+		return GetStringChars((std.af*)((byte*)error + 12));
 	}
 
 	internal static unsafe sbyte* GetRuntimeErrorWhat(std.runtime_error* error)
 	{
-		return bwl((std.af*)((byte*)error + 12));
+		return GetStringChars((std.af*)((byte*)error + 12));
 	}
 
 	internal static unsafe void _AtModuleExit_m(delegate*<void> pf)
@@ -282,13 +282,13 @@ internal partial class Module1
 			}
 			finally
 			{
-				bwn(lockId);
+				EnterLockit(lockId);
 				locked = true;
 			}
-			while (vu != null)
+			while (FacetList != null)
 			{
-				std._Fac_node* node = vu;
-				vu = *(std._Fac_node**)vu;
+				std._Fac_node* node = FacetList;
+				FacetList = *(std._Fac_node**)FacetList;
 				DestroyFacNode(node, 1u);
 			}
 		}
@@ -296,14 +296,14 @@ internal partial class Module1
 		{
 			if (locked)
 			{
-				bwo(lockId);
+				LeaveLockit(lockId);
 			}
 		}
 	}
 
 	internal static unsafe void* DestroyFacNode(std._Fac_node* node, uint flags)
 	{
-		azb(node);
+		DestructFacNode(node);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)node);
@@ -313,7 +313,7 @@ internal partial class Module1
 
 	internal static unsafe void AddFacet(std.locale.facet* facet)
 	{
-		if (vu == null)
+		if (FacetList == null)
 		{
 			_AtModuleExit_m(&_Fac_tidy_m);
 		}
@@ -322,7 +322,7 @@ internal partial class Module1
 		std._Fac_node* created;
 		try
 		{
-			created = node != null ? InitFacNode(node, vu, facet) : null;
+			created = node != null ? InitFacNode(node, FacetList, facet) : null;
 			constructed = true;
 		}
 		finally
@@ -332,7 +332,7 @@ internal partial class Module1
 				delete((void*)node);
 			}
 		}
-		vu = created;
+		FacetList = created;
 	}
 
 	internal static unsafe NativeValue* AssignBa(NativeValue* target, NativeValue* source)
@@ -343,9 +343,9 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe ValueType GetSyncObject()
 	{
-		if (xj != null)
+		if (SyncHandle != null)
 		{
-			IntPtr pointer = new IntPtr(xj);
+			IntPtr pointer = new IntPtr(SyncHandle);
 			return GCHandle.FromIntPtr(pointer);
 		}
 		return null;
@@ -354,14 +354,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void SetSyncObject(object value)
 	{
-		xj = null;
-		azi(value);
+		SyncHandle = null;
+		AllocSyncHandle(value);
 	}
 
 	[DebuggerStepThrough]
 	internal static bool HasSyncObject()
 	{
-		return azj() != null;
+		return GetSyncTarget() != null;
 	}
 
 	[DebuggerStepThrough]
@@ -370,33 +370,33 @@ internal partial class Module1
 		if (!HasSyncObject())
 		{
 			object sync = new object();
-			xj = null;
-			azi(sync);
-			xk = 0;
+			SyncHandle = null;
+			AllocSyncHandle(sync);
+			LockDepth = 0;
 		}
-		xk = xk + 1;
+		LockDepth = LockDepth + 1;
 	}
 
 	[DebuggerStepThrough]
 	internal static void DecrementLockDepth()
 	{
-		xk = xk - 1;
-		if (xk == 0)
+		LockDepth = LockDepth - 1;
+		if (LockDepth == 0)
 		{
-			azk();
+			FreeSyncHandle();
 		}
 	}
 
 	[DebuggerStepThrough]
 	internal static void MonitorEnterSync()
 	{
-		Monitor.Enter(azj());
+		Monitor.Enter(GetSyncTarget());
 	}
 
 	[DebuggerStepThrough]
 	internal static void MonitorExitSync()
 	{
-		Monitor.Exit(azj());
+		Monitor.Exit(GetSyncTarget());
 	}
 
 	[DebuggerStepThrough]
@@ -405,7 +405,7 @@ internal partial class Module1
 		bool entered = false;
 		if (HasSyncObject())
 		{
-			Monitor.Enter(azj());
+			Monitor.Enter(GetSyncTarget());
 			entered = true;
 		}
 		return entered;
@@ -417,7 +417,7 @@ internal partial class Module1
 		bool exited = false;
 		if (HasSyncObject())
 		{
-			Monitor.Exit(azj());
+			Monitor.Exit(GetSyncTarget());
 			exited = true;
 		}
 		return exited;
@@ -433,10 +433,10 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static void ReleaseLockDepth()
 	{
-		xk = xk - 1;
-		if (xk == 0)
+		LockDepth = LockDepth - 1;
+		if (LockDepth == 0)
 		{
-			azk();
+			FreeSyncHandle();
 		}
 	}
 
@@ -447,9 +447,9 @@ internal partial class Module1
 		if (EnsureSyncAndReturnPresent())
 		{
 			IntPtr block = Marshal.AllocHGlobal(128);
-			xh = (delegate*<void>*)_encode_pointer(block.ToPointer());
-			xi = xh;
-			xg = 32u;
+			__onexitbegin_m = (delegate*<void>*)_encode_pointer(block.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size_m = 32u;
 			result = 1;
 		}
 		return result;
@@ -582,7 +582,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe int ResolveVclFunction(sbyte* function_name)
+	internal static unsafe int ResolveGenericFilterFunction(sbyte* function_name)
 	{
 		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
@@ -601,7 +601,7 @@ internal partial class Module1
 
 	internal static unsafe void* ReleaseProcessDataCallback(Ixvotix.VideoLab.Native.SLGenericFilter._CALLBACK_ProcessDataEvent_* callback, uint flags)
 	{
-		bcx(callback);
+		DestructProcessDataCallback(callback);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)callback);
@@ -663,7 +663,7 @@ internal partial class Module1
 		return gcHandle.Target;
 	}
 
-	internal static unsafe int ResolveVclFunctionOrDefault(sbyte* function_name)
+	internal static unsafe int ResolveGenericGenFunction(sbyte* function_name)
 	{
 		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
@@ -683,7 +683,7 @@ internal partial class Module1
 
 	internal static unsafe void* ReleaseGenerateCallback(Ixvotix.VideoLab.Native.VLGenericGen._CALLBACK_GenerateEvent_* callback, uint flags)
 	{
-		bdi(callback);
+		DestructGenerateCallback(callback);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)callback);
@@ -786,7 +786,7 @@ internal partial class Module1
 		return registration;
 	}
 
-	internal static unsafe int ResolveVclFunctionWithLookup(sbyte* function_name)
+	internal static unsafe int ResolveASFPlayerFunction(sbyte* function_name)
 	{
 		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
@@ -802,7 +802,7 @@ internal partial class Module1
 		return registration;
 	}
 
-	internal static unsafe int ResolveVclFunctionWithSearch(sbyte* function_name)
+	internal static unsafe int ResolveAVILoggerFunction(sbyte* function_name)
 	{
 		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
@@ -814,7 +814,7 @@ internal partial class Module1
 
 	internal static unsafe void* ReleaseAviLoggerErrorCallback(Ixvotix.VideoLab.Native.VLAVILogger._CALLBACK_ErrorEvent_* callback, uint flags)
 	{
-		bhf(callback);
+		DestructAviLoggerErrorCallback(callback);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)callback);
@@ -862,7 +862,7 @@ internal partial class Module1
 		return registration;
 	}
 
-	internal static unsafe int ResolveVclPlayerFunction(sbyte* function_name)
+	internal static unsafe int ResolveAVIPlayerSegmentFunction(sbyte* function_name)
 	{
 		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
@@ -878,7 +878,7 @@ internal partial class Module1
 		return registration;
 	}
 
-	internal static unsafe int ResolveVclPlayerFunctionAlt(sbyte* function_name)
+	internal static unsafe int ResolveAVIPlayerFunction(sbyte* function_name)
 	{
 		int address = VCL_GetFunction(GetLibraryHandle(), function_name);
 		if (address != 0)
@@ -890,7 +890,7 @@ internal partial class Module1
 
 	internal static unsafe void* ReleaseProgressCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback, uint flags)
 	{
-		bhs(callback);
+		DestructProgressCallback(callback);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)callback);
@@ -905,7 +905,7 @@ internal partial class Module1
 
 	internal static unsafe void* ReleaseEventHandlerCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback, uint flags)
 	{
-		bhw(callback);
+		DestructEventHandlerCallback(callback);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)callback);

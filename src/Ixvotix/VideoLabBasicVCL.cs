@@ -493,7 +493,7 @@ internal unsafe partial class Module1
     }
     internal static void* ReleaseHandle(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* _c_this, uint __flags)
     {
-        bsx(_c_this);
+        DestructLoggerProgressCallback(_c_this);
         if ((__flags & 1) != 0)
         {
             delete(_c_this);

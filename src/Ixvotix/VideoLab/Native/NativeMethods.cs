@@ -10,49 +10,49 @@ namespace Ixvotix.VideoLab.Native
 
 		// TVLAVIPlayer
 		static int _AVIPlayerClose;
-		internal static unsafe void AVIPlayerClose(int Instance) => Module1.CallVcl(ref _AVIPlayerClose, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_Close", Instance);
+		internal static unsafe void AVIPlayerClose(int Instance) => Module1.CallVcl(ref _AVIPlayerClose, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_Close", Instance);
 		static int _AVIPlayerGetCurrentFrame;
-		internal static unsafe uint AVIPlayerGetCurrentFrame(int Instance) => Module1.CallVcl<uint>(ref _AVIPlayerGetCurrentFrame, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_GetCurrentFrame", Instance);
+		internal static unsafe uint AVIPlayerGetCurrentFrame(int Instance) => Module1.CallVcl<uint>(ref _AVIPlayerGetCurrentFrame, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_GetCurrentFrame", Instance);
 		static int _AVIPlayerGetDurationTime;
-		internal static unsafe long AVIPlayerGetDurationTime(int Instance) => Module1.CallVcl<long>(ref _AVIPlayerGetDurationTime, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_GetDurationTime", Instance);
+		internal static unsafe long AVIPlayerGetDurationTime(int Instance) => Module1.CallVcl<long>(ref _AVIPlayerGetDurationTime, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_GetDurationTime", Instance);
 		static int _AVIPlayerGetFramePeriod;
-		internal static unsafe long AVIPlayerGetFramePeriod(int Instance) => Module1.CallVcl<long>(ref _AVIPlayerGetFramePeriod, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_GetFramePeriod", Instance);
+		internal static unsafe long AVIPlayerGetFramePeriod(int Instance) => Module1.CallVcl<long>(ref _AVIPlayerGetFramePeriod, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_GetFramePeriod", Instance);
 		static int _AVIPlayerGetFramesCount;
-		internal static unsafe uint AVIPlayerGetFramesCount(int Instance) => Module1.CallVcl<uint>(ref _AVIPlayerGetFramesCount, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_GetFramesCount", Instance);
+		internal static unsafe uint AVIPlayerGetFramesCount(int Instance) => Module1.CallVcl<uint>(ref _AVIPlayerGetFramesCount, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_GetFramesCount", Instance);
 		static int _AVIPlayerGetHeight;
-		internal static unsafe int AVIPlayerGetHeight(int Instance) => Module1.CallVcl<int>(ref _AVIPlayerGetHeight, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_GetHeight", Instance);
+		internal static unsafe int AVIPlayerGetHeight(int Instance) => Module1.CallVcl<int>(ref _AVIPlayerGetHeight, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_GetHeight", Instance);
 		static int _AVIPlayerGetIntCurrentTime;
-		internal static unsafe long AVIPlayerGetIntCurrentTime(int Instance) => Module1.CallVcl<long>(ref _AVIPlayerGetIntCurrentTime, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_GetIntCurrentTime", Instance);
+		internal static unsafe long AVIPlayerGetIntCurrentTime(int Instance) => Module1.CallVcl<long>(ref _AVIPlayerGetIntCurrentTime, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_GetIntCurrentTime", Instance);
 		static int _AVIPlayerGetWidth;
-		internal static unsafe int AVIPlayerGetWidth(int Instance) => Module1.CallVcl<int>(ref _AVIPlayerGetWidth, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_GetWidth", Instance);
+		internal static unsafe int AVIPlayerGetWidth(int Instance) => Module1.CallVcl<int>(ref _AVIPlayerGetWidth, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_GetWidth", Instance);
 		static int _AVIPlayerOpen;
-		internal static unsafe void AVIPlayerOpen(int Instance) => Module1.CallVcl(ref _AVIPlayerOpen, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_Open", Instance);
+		internal static unsafe void AVIPlayerOpen(int Instance) => Module1.CallVcl(ref _AVIPlayerOpen, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_Open", Instance);
 		static int _AVIPlayerPause;
-		internal static unsafe void AVIPlayerPause(int Instance) => Module1.CallVcl(ref _AVIPlayerPause, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_Pause", Instance);
+		internal static unsafe void AVIPlayerPause(int Instance) => Module1.CallVcl(ref _AVIPlayerPause, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_Pause", Instance);
 		static int _AVIPlayerPump;
-		internal static unsafe void AVIPlayerPump(int Instance) => Module1.CallVcl(ref _AVIPlayerPump, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_Pump", Instance);
+		internal static unsafe void AVIPlayerPump(int Instance) => Module1.CallVcl(ref _AVIPlayerPump, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_Pump", Instance);
 		static int _AVIPlayerResume;
-		internal static unsafe void AVIPlayerResume(int Instance) => Module1.CallVcl(ref _AVIPlayerResume, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_Resume", Instance);
+		internal static unsafe void AVIPlayerResume(int Instance) => Module1.CallVcl(ref _AVIPlayerResume, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_Resume", Instance);
 		static int _AVIPlayerSetCurrentFrame;
-		internal static unsafe void AVIPlayerSetCurrentFrame(int Instance, uint AValue) => Module1.CallVcl(ref _AVIPlayerSetCurrentFrame, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_SetCurrentFrame", Instance, AValue);
+		internal static unsafe void AVIPlayerSetCurrentFrame(int Instance, uint AValue) => Module1.CallVcl(ref _AVIPlayerSetCurrentFrame, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_SetCurrentFrame", Instance, AValue);
 		static int _AVIPlayerSetCurrentTime;
-		internal static unsafe void AVIPlayerSetCurrentTime(int Instance, long AValue) => Module1.CallVcl(ref _AVIPlayerSetCurrentTime, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_SetCurrentTime", Instance, AValue);
+		internal static unsafe void AVIPlayerSetCurrentTime(int Instance, long AValue) => Module1.CallVcl(ref _AVIPlayerSetCurrentTime, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_SetCurrentTime", Instance, AValue);
 		static int _AVIPlayerStart;
-		internal static unsafe void AVIPlayerStart(int Instance) => Module1.CallVcl(ref _AVIPlayerStart, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_Start", Instance);
+		internal static unsafe void AVIPlayerStart(int Instance) => Module1.CallVcl(ref _AVIPlayerStart, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_Start", Instance);
 		static int _AVIPlayerStop;
-		internal static unsafe void AVIPlayerStop(int Instance) => Module1.CallVcl(ref _AVIPlayerStop, &Module1.ResolveVclPlayerFunctionAlt, "TVLAVIPlayer_Stop", Instance);
+		internal static unsafe void AVIPlayerStop(int Instance) => Module1.CallVcl(ref _AVIPlayerStop, &Module1.ResolveAVIPlayerFunction, "TVLAVIPlayer_Stop", Instance);
 
 		// TVLASFPlayer
 		static int _ASFPlayerGetFramePeriod;
-		internal static unsafe long ASFPlayerGetFramePeriod(int Instance) => Module1.CallVcl<long>(ref _ASFPlayerGetFramePeriod, &Module1.ResolveVclFunctionWithLookup, "TVLASFPlayer_GetFramePeriod", Instance);
+		internal static unsafe long ASFPlayerGetFramePeriod(int Instance) => Module1.CallVcl<long>(ref _ASFPlayerGetFramePeriod, &Module1.ResolveASFPlayerFunction, "TVLASFPlayer_GetFramePeriod", Instance);
 		static int _ASFPlayerGetHeight;
-		internal static unsafe int ASFPlayerGetHeight(int Instance) => Module1.CallVcl<int>(ref _ASFPlayerGetHeight, &Module1.ResolveVclFunctionWithLookup, "TVLASFPlayer_GetHeight", Instance);
+		internal static unsafe int ASFPlayerGetHeight(int Instance) => Module1.CallVcl<int>(ref _ASFPlayerGetHeight, &Module1.ResolveASFPlayerFunction, "TVLASFPlayer_GetHeight", Instance);
 		static int _ASFPlayerGetWidth;
-		internal static unsafe int ASFPlayerGetWidth(int Instance) => Module1.CallVcl<int>(ref _ASFPlayerGetWidth, &Module1.ResolveVclFunctionWithLookup, "TVLASFPlayer_GetWidth", Instance);
+		internal static unsafe int ASFPlayerGetWidth(int Instance) => Module1.CallVcl<int>(ref _ASFPlayerGetWidth, &Module1.ResolveASFPlayerFunction, "TVLASFPlayer_GetWidth", Instance);
 
 		// TVLAVILogger
 		static int _AVILoggerClose;
-		internal static unsafe void AVILoggerClose(int Instance) => Module1.CallVcl(ref _AVILoggerClose, &Module1.ResolveVclFunctionWithSearch, "TVLAVILogger_Close", Instance);
+		internal static unsafe void AVILoggerClose(int Instance) => Module1.CallVcl(ref _AVILoggerClose, &Module1.ResolveAVILoggerFunction, "TVLAVILogger_Close", Instance);
 
 		// TVLCapture
 		static int _CaptureClose;
@@ -78,6 +78,6 @@ namespace Ixvotix.VideoLab.Native
 
 		// TVLGenericFilter
 		static int _GenericFilterSendData;
-		internal static unsafe void GenericFilterSendData(int Instance, TSLUniVCBufferProxy* OutBuffer) => Module1.CallVcl(ref _GenericFilterSendData, &Module1.ResolveVclFunction, "TVLGenericFilter_SendData", Instance, (IntPtr)OutBuffer);
+		internal static unsafe void GenericFilterSendData(int Instance, TSLUniVCBufferProxy* OutBuffer) => Module1.CallVcl(ref _GenericFilterSendData, &Module1.ResolveGenericFilterFunction, "TVLGenericFilter_SendData", Instance, (IntPtr)OutBuffer);
 	}
 }

@@ -88,10 +88,10 @@ namespace Ixvotix.VideoLab.Native.VLDSVideoPlayer
 
         unsafe private void DisposeDispatcher()
         {
-            // This base frees through ReleaseEventHandlerCallback2 rather than the progress
+            // This base frees through ReleaseVideoPlayerEventCallback rather than the progress
             // release call.
             if (this._m_Dispatcher != null)
-                Module1.ReleaseEventHandlerCallback2(this._m_Dispatcher, 1u);
+                Module1.ReleaseVideoPlayerEventCallback(this._m_Dispatcher, 1u);
 
             this._m_Dispatcher = (_CALLBACK_EventHandler_ *) 0;
         }
