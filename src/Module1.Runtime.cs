@@ -11,7 +11,7 @@ internal partial class Module1
 	internal static __enative_startup_state __native_startup_state;
 	internal static bool NativeInitialized, ProcessInitialized, RuntimeStarted, IsInitialized, ProgressPending;
 	internal static int ExitArmed, ExitHandled, ReferenceCount, LockDepth;
-	internal static b.Progress.State ExitProgress, LoadProgress, HostProgress, UnloadProgress;
+	internal static CrtImplementationDetails.Progress.State ExitProgress, LoadProgress, HostProgress, UnloadProgress;
 	internal static uint __exit_list_size_m, __exit_list_size_app_domain;
 	internal static unsafe std._Fac_node* FacetList;
 	internal static unsafe void* SyncHandle;
@@ -32,7 +32,7 @@ internal partial class Module1
 	{
 		static unsafe ModuleStart()
 		{
-			b.LanguageSupport support;
+			CrtImplementationDetails.LanguageSupport support;
 			CreateNativeHandleRef(&support);
 			try
 			{
@@ -50,12 +50,12 @@ internal partial class Module1
 	}
 
 	// Each step first names itself in the support's message, which a failure then reports.
-	internal static unsafe void InitializeModule(b.LanguageSupport* support)
+	internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* support)
 	{
-		OnDefaultAppDomainLoadFailed(support);
+		InitializeDefaultDomain(support);
 		_initatexit_app_domain();
 		RegisterClasses();
-		OnUnloadEventRegistrationFailed(support);
+		RegisterUnloadEvent(support);
 		ExitArmed = 1;
 		IsInitialized = true;
 	}
@@ -99,7 +99,7 @@ internal partial class Module1
 		AppDomain.CurrentDomain.DomainUnload += handler;
 	}
 
-	internal static unsafe sbyte* GetStringChars(std.af* text)
+	internal static unsafe sbyte* GetStringChars(std.basic_string* text)
 	{
 		return (sbyte*)text;
 	}

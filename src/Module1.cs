@@ -73,32 +73,32 @@ internal partial class Module1
 
 	internal static void ResetHostProgress()
 	{
-		HostProgress = b.Progress.State.NotStarted;
+		HostProgress = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
 	internal static void ResetLoadProgress()
 	{
-		LoadProgress = b.Progress.State.NotStarted;
+		LoadProgress = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
 	internal static void ResetUnloadProgress()
 	{
-		UnloadProgress = b.Progress.State.NotStarted;
+		UnloadProgress = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
 	internal static void ResetExitProgress()
 	{
-		ExitProgress = b.Progress.State.NotStarted;
+		ExitProgress = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
-	internal static unsafe void OnDefaultAppDomainLoadFailed(b.LanguageSupport* support)
+	internal static unsafe void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* support)
 	{
 		SetGcHandleTarget((GcHandleSlot*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		InitializeProcessExitList();
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void OnUnloadEventRegistrationFailed(b.LanguageSupport* support)
+	internal static unsafe void RegisterUnloadEvent(CrtImplementationDetails.LanguageSupport* support)
 	{
 		SetGcHandleTarget((GcHandleSlot*)support, "The C++ module failed to load during registration for the unload events.\n");
 		AddDomainUnloadHandler(new EventHandler(OnAppDomainExit));
@@ -140,7 +140,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal static unsafe void ReleaseExitReference(b.LanguageSupport* support, Exception innerException)
+	internal static unsafe void ReleaseExitReference(CrtImplementationDetails.LanguageSupport* support, Exception innerException)
 	{
 		try
 		{
@@ -163,7 +163,7 @@ internal partial class Module1
 
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[DebuggerStepThrough]
-	internal static unsafe void LoadNativeModule(b.LanguageSupport* support)
+	internal static unsafe void LoadNativeModule(CrtImplementationDetails.LanguageSupport* support)
 	{
 		bool referenced = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
@@ -199,13 +199,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe b.LanguageSupport* CreateNativeHandleRef(b.LanguageSupport* support)
+	internal static unsafe CrtImplementationDetails.LanguageSupport* CreateNativeHandleRef(CrtImplementationDetails.LanguageSupport* support)
 	{
 		AllocGcHandle((GcHandleSlot*)support);
 		return support;
 	}
 
-	internal static unsafe void FreeNativeHandleRef(b.LanguageSupport* support)
+	internal static unsafe void FreeNativeHandleRef(CrtImplementationDetails.LanguageSupport* support)
 	{
 		FreeGcHandle((GcHandleSlot*)support);
 	}
@@ -246,12 +246,12 @@ internal partial class Module1
 
 	internal static unsafe sbyte* GetLogicErrorWhat(std.logic_error* error)
 	{
-		return GetStringChars((std.af*)((byte*)error + 12));
+		return GetStringChars((std.basic_string*)((byte*)error + 12));
 	}
 
 	internal static unsafe sbyte* GetRuntimeErrorWhat(std.runtime_error* error)
 	{
-		return GetStringChars((std.af*)((byte*)error + 12));
+		return GetStringChars((std.basic_string*)((byte*)error + 12));
 	}
 
 	internal static unsafe void _AtModuleExit_m(delegate*<void> pf)
@@ -471,7 +471,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static ModuleHandle GetThisModuleHandle()
 	{
-		return typeof(b.ThisModule).Module.ModuleHandle;
+		return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
 	}
 
 	[DebuggerStepThrough]

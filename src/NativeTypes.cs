@@ -109,7 +109,7 @@ internal struct NativeTimerHandle {
 
 internal enum __enative_startup_state { __uninitialized, __initializing, __initialized }
 
-namespace b {
+namespace CrtImplementationDetails {
 	internal class Progress { internal enum State { NotStarted, Started, Finished } }
 	[StructLayout(LayoutKind.Sequential)]
 	internal struct LanguageSupport { IntPtr message; }
@@ -120,7 +120,7 @@ namespace std {
 	internal struct _Container_base_aux { }
 	internal struct logic_error { }
 	internal struct runtime_error { }
-	internal struct af { }
+	internal struct basic_string { }
 	internal struct _Fac_node { }
 	internal class locale { internal struct facet { } }
 }
