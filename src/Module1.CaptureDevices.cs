@@ -8,7 +8,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void InvokeTextCaptionCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_TextCaptionEvent_* callback, int sender, sbyte* text) {
-        GetTextCaptionEvent((NativeStreamHandle*)callback).Delegate(sender, new string(text));
+        GetTextCaptionEvent((AVIPlayerTextCaptionEventRoot*)callback).Delegate(sender, new string(text));
     }
     internal static unsafe void* ReleasePlayerErrorCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ErrorEvent_* callback, uint flags) {
         DestructPlayerErrorCallback(callback);
@@ -18,13 +18,13 @@ internal partial class Module1 {
         void* result = (void*)callback;
         return result;
     }
-    internal static unsafe NativeCounterHandle* StoreProgressEvent(NativeCounterHandle* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._ProgressEventBase_ target) {
+    internal static unsafe AVIPlayerProgressEventRoot* StoreProgressEvent(AVIPlayerProgressEventRoot* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._ProgressEventBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeCounterHandle* CopyProgressHandle(NativeCounterHandle* handle, NativeCounterHandle* source) {
+    internal static unsafe AVIPlayerProgressEventRoot* CopyProgressHandle(AVIPlayerProgressEventRoot* handle, AVIPlayerProgressEventRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -33,26 +33,26 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeProgressHandle(NativeCounterHandle* handle) {
+    internal static unsafe void FreeProgressHandle(AVIPlayerProgressEventRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._ProgressEventBase_ GetProgressEvent(NativeCounterHandle* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._ProgressEventBase_ GetProgressEvent(AVIPlayerProgressEventRoot* handle) {
         Ixvotix.VideoLab.Native.VLAVIPlayer._ProgressEventBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         result = (Ixvotix.VideoLab.Native.VLAVIPlayer._ProgressEventBase_)gcHandle.Target;
         return result;
     }
-    internal static unsafe NativeBufferHandle* StoreEventHandler(NativeBufferHandle* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._EventHandlerBase_ target) {
+    internal static unsafe AVIPlayerEventHandlerRoot* StoreEventHandler(AVIPlayerEventHandlerRoot* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._EventHandlerBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeBufferHandle* CopyEventHandlerHandle(NativeBufferHandle* handle, NativeBufferHandle* source) {
+    internal static unsafe AVIPlayerEventHandlerRoot* CopyEventHandlerHandle(AVIPlayerEventHandlerRoot* handle, AVIPlayerEventHandlerRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -61,26 +61,26 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeEventHandlerHandle(NativeBufferHandle* handle) {
+    internal static unsafe void FreeEventHandlerHandle(AVIPlayerEventHandlerRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._EventHandlerBase_ GetEventHandler(NativeBufferHandle* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._EventHandlerBase_ GetEventHandler(AVIPlayerEventHandlerRoot* handle) {
         Ixvotix.VideoLab.Native.VLAVIPlayer._EventHandlerBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         result = (Ixvotix.VideoLab.Native.VLAVIPlayer._EventHandlerBase_)gcHandle.Target;
         return result;
     }
-    internal static unsafe NativeStreamHandle* StoreTextCaptionEvent(NativeStreamHandle* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._TextCaptionEventBase_ target) {
+    internal static unsafe AVIPlayerTextCaptionEventRoot* StoreTextCaptionEvent(AVIPlayerTextCaptionEventRoot* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._TextCaptionEventBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeStreamHandle* CopyTextCaptionHandle(NativeStreamHandle* handle, NativeStreamHandle* source) {
+    internal static unsafe AVIPlayerTextCaptionEventRoot* CopyTextCaptionHandle(AVIPlayerTextCaptionEventRoot* handle, AVIPlayerTextCaptionEventRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -89,26 +89,26 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeTextCaptionHandle(NativeStreamHandle* handle) {
+    internal static unsafe void FreeTextCaptionHandle(AVIPlayerTextCaptionEventRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._TextCaptionEventBase_ GetTextCaptionEvent(NativeStreamHandle* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._TextCaptionEventBase_ GetTextCaptionEvent(AVIPlayerTextCaptionEventRoot* handle) {
         Ixvotix.VideoLab.Native.VLAVIPlayer._TextCaptionEventBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         result = (Ixvotix.VideoLab.Native.VLAVIPlayer._TextCaptionEventBase_)gcHandle.Target;
         return result;
     }
-    internal static unsafe NativeFrameHandle* StorePlayerErrorEvent(NativeFrameHandle* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._ErrorEventBase_ target) {
+    internal static unsafe AVIPlayerErrorEventRoot* StorePlayerErrorEvent(AVIPlayerErrorEventRoot* handle, Ixvotix.VideoLab.Native.VLAVIPlayer._ErrorEventBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeFrameHandle* CopyErrorHandle(NativeFrameHandle* handle, NativeFrameHandle* source) {
+    internal static unsafe AVIPlayerErrorEventRoot* CopyErrorHandle(AVIPlayerErrorEventRoot* handle, AVIPlayerErrorEventRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -117,13 +117,13 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeErrorHandle(NativeFrameHandle* handle) {
+    internal static unsafe void FreeErrorHandle(AVIPlayerErrorEventRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._ErrorEventBase_ GetPlayerErrorEvent(NativeFrameHandle* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLAVIPlayer._ErrorEventBase_ GetPlayerErrorEvent(AVIPlayerErrorEventRoot* handle) {
         Ixvotix.VideoLab.Native.VLAVIPlayer._ErrorEventBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -175,7 +175,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void InvokeCaptureWarningCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_WarningEvent_* callback, int sender, sbyte* text, int value) {
-        GetCaptureWarningEvent((NativeSinkHandle*)callback).Delegate(sender, new string(text), value);
+        GetCaptureWarningEvent((CaptureWarningEventRoot*)callback).Delegate(sender, new string(text), value);
     }
     internal static unsafe void* ReleaseCaptureStatusCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_CaptureStatusEvent_* callback, uint flags) {
         DestructCaptureStatusCallback(callback);
@@ -186,15 +186,15 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void InvokeCaptureStatusCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_CaptureStatusEvent_* callback, int sender, sbyte* text, int value) {
-        GetCaptureStatusEvent((NativeTimerHandle*)callback).Delegate(sender, new string(text), value);
+        GetCaptureStatusEvent((CaptureStatusEventRoot*)callback).Delegate(sender, new string(text), value);
     }
-    internal static unsafe NativeSourceHandle* StoreCaptureErrorEvent(NativeSourceHandle* handle, Ixvotix.VideoLab.Native.VLCapture._ErrorEventBase_ target) {
+    internal static unsafe CaptureErrorEventRoot* StoreCaptureErrorEvent(CaptureErrorEventRoot* handle, Ixvotix.VideoLab.Native.VLCapture._ErrorEventBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeSourceHandle* CopyCaptureErrorHandle(NativeSourceHandle* handle, NativeSourceHandle* source) {
+    internal static unsafe CaptureErrorEventRoot* CopyCaptureErrorHandle(CaptureErrorEventRoot* handle, CaptureErrorEventRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -203,26 +203,26 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeCaptureErrorHandle(NativeSourceHandle* handle) {
+    internal static unsafe void FreeCaptureErrorHandle(CaptureErrorEventRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLCapture._ErrorEventBase_ GetCaptureErrorEvent(NativeSourceHandle* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLCapture._ErrorEventBase_ GetCaptureErrorEvent(CaptureErrorEventRoot* handle) {
         Ixvotix.VideoLab.Native.VLCapture._ErrorEventBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         result = (Ixvotix.VideoLab.Native.VLCapture._ErrorEventBase_)gcHandle.Target;
         return result;
     }
-    internal static unsafe NativeSinkHandle* StoreCaptureWarningEvent(NativeSinkHandle* handle, Ixvotix.VideoLab.Native.VLCapture._WarningEventBase_ target) {
+    internal static unsafe CaptureWarningEventRoot* StoreCaptureWarningEvent(CaptureWarningEventRoot* handle, Ixvotix.VideoLab.Native.VLCapture._WarningEventBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeSinkHandle* CopyWarningHandle(NativeSinkHandle* handle, NativeSinkHandle* source) {
+    internal static unsafe CaptureWarningEventRoot* CopyWarningHandle(CaptureWarningEventRoot* handle, CaptureWarningEventRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -231,26 +231,26 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeWarningHandle(NativeSinkHandle* handle) {
+    internal static unsafe void FreeWarningHandle(CaptureWarningEventRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLCapture._WarningEventBase_ GetCaptureWarningEvent(NativeSinkHandle* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLCapture._WarningEventBase_ GetCaptureWarningEvent(CaptureWarningEventRoot* handle) {
         Ixvotix.VideoLab.Native.VLCapture._WarningEventBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         result = (Ixvotix.VideoLab.Native.VLCapture._WarningEventBase_)gcHandle.Target;
         return result;
     }
-    internal static unsafe NativeTimerHandle* StoreCaptureStatusEvent(NativeTimerHandle* handle, Ixvotix.VideoLab.Native.VLCapture._CaptureStatusEventBase_ target) {
+    internal static unsafe CaptureStatusEventRoot* StoreCaptureStatusEvent(CaptureStatusEventRoot* handle, Ixvotix.VideoLab.Native.VLCapture._CaptureStatusEventBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeTimerHandle* CopyCaptureStatusHandle(NativeTimerHandle* handle, NativeTimerHandle* source) {
+    internal static unsafe CaptureStatusEventRoot* CopyCaptureStatusHandle(CaptureStatusEventRoot* handle, CaptureStatusEventRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -259,13 +259,13 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeCaptureStatusHandle(NativeTimerHandle* handle) {
+    internal static unsafe void FreeCaptureStatusHandle(CaptureStatusEventRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLCapture._CaptureStatusEventBase_ GetCaptureStatusEvent(NativeTimerHandle* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLCapture._CaptureStatusEventBase_ GetCaptureStatusEvent(CaptureStatusEventRoot* handle) {
         Ixvotix.VideoLab.Native.VLCapture._CaptureStatusEventBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -491,7 +491,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void InvokeVideoSourceEventCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_EventHandler_* callback, int sender) {
-        GetVideoSourceEventHandler((NativeRecordA*)callback).Delegate(sender);
+        GetVideoSourceEventHandler((DSCaptureEventHandlerRoot*)callback).Delegate(sender);
     }
     internal static unsafe void* ReleaseRawCaptionDataCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_OnRawCaptionData_* callback, uint flags) {
         DestructRawCaptionDataCallback(callback);
@@ -502,15 +502,15 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void InvokeRawCaptionDataCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_OnRawCaptionData_* callback, int sender, sbyte* text) {
-        GetRawCaptionDataEvent((NativeRecordB*)callback).Delegate(sender, new string(text));
+        GetRawCaptionDataEvent((DSCaptureRawCaptionDataRoot*)callback).Delegate(sender, new string(text));
     }
-    internal static unsafe NativeRecordA* StoreVideoSourceEventHandler(NativeRecordA* handle, Ixvotix.VideoLab.Native.VLDSCapture._EventHandlerBase_ target) {
+    internal static unsafe DSCaptureEventHandlerRoot* StoreVideoSourceEventHandler(DSCaptureEventHandlerRoot* handle, Ixvotix.VideoLab.Native.VLDSCapture._EventHandlerBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeRecordA* CopyVideoSourceEventHandle(NativeRecordA* handle, NativeRecordA* source) {
+    internal static unsafe DSCaptureEventHandlerRoot* CopyVideoSourceEventHandle(DSCaptureEventHandlerRoot* handle, DSCaptureEventHandlerRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -519,26 +519,26 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeVideoSourceEventHandle(NativeRecordA* handle) {
+    internal static unsafe void FreeVideoSourceEventHandle(DSCaptureEventHandlerRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLDSCapture._EventHandlerBase_ GetVideoSourceEventHandler(NativeRecordA* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLDSCapture._EventHandlerBase_ GetVideoSourceEventHandler(DSCaptureEventHandlerRoot* handle) {
         Ixvotix.VideoLab.Native.VLDSCapture._EventHandlerBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         result = (Ixvotix.VideoLab.Native.VLDSCapture._EventHandlerBase_)gcHandle.Target;
         return result;
     }
-    internal static unsafe NativeRecordB* StoreRawCaptionDataEvent(NativeRecordB* handle, Ixvotix.VideoLab.Native.VLDSCapture._OnRawCaptionDataBase_ target) {
+    internal static unsafe DSCaptureRawCaptionDataRoot* StoreRawCaptionDataEvent(DSCaptureRawCaptionDataRoot* handle, Ixvotix.VideoLab.Native.VLDSCapture._OnRawCaptionDataBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeRecordB* CopyRawCaptionDataHandle(NativeRecordB* handle, NativeRecordB* source) {
+    internal static unsafe DSCaptureRawCaptionDataRoot* CopyRawCaptionDataHandle(DSCaptureRawCaptionDataRoot* handle, DSCaptureRawCaptionDataRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -547,13 +547,13 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeRawCaptionDataHandle(NativeRecordB* handle) {
+    internal static unsafe void FreeRawCaptionDataHandle(DSCaptureRawCaptionDataRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLDSCapture._OnRawCaptionDataBase_ GetRawCaptionDataEvent(NativeRecordB* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLDSCapture._OnRawCaptionDataBase_ GetRawCaptionDataEvent(DSCaptureRawCaptionDataRoot* handle) {
         Ixvotix.VideoLab.Native.VLDSCapture._OnRawCaptionDataBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -583,15 +583,15 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void InvokeImageDisplayEventCallback(Ixvotix.VideoLab.Native.VLDSImageDisplay._CALLBACK_EventHandler_* callback, int sender) {
-        GetImageDisplayEventHandler((NativeRecordC*)callback).Delegate(sender);
+        GetImageDisplayEventHandler((DSImageDisplayEventHandlerRoot*)callback).Delegate(sender);
     }
-    internal static unsafe NativeRecordC* StoreImageDisplayEventHandler(NativeRecordC* handle, Ixvotix.VideoLab.Native.VLDSImageDisplay._EventHandlerBase_ target) {
+    internal static unsafe DSImageDisplayEventHandlerRoot* StoreImageDisplayEventHandler(DSImageDisplayEventHandlerRoot* handle, Ixvotix.VideoLab.Native.VLDSImageDisplay._EventHandlerBase_ target) {
         System.IntPtr gcHandle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)target);
         *(int*)handle = (int)gcHandle.ToPointer();
         return handle;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeRecordC* CopyImageDisplayEventHandle(NativeRecordC* handle, NativeRecordC* source) {
+    internal static unsafe DSImageDisplayEventHandlerRoot* CopyImageDisplayEventHandle(DSImageDisplayEventHandlerRoot* handle, DSImageDisplayEventHandlerRoot* source) {
         nint sourcePointer = new System.IntPtr(*(int*)source);
         System.IntPtr copy;
         System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle)sourcePointer;
@@ -600,13 +600,13 @@ internal partial class Module1 {
         return handle;
     }
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeImageDisplayEventHandle(NativeRecordC* handle) {
+    internal static unsafe void FreeImageDisplayEventHandle(DSImageDisplayEventHandlerRoot* handle) {
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;
         gcHandle.Free();
         *(int*)handle = 0;
     }
-    internal static unsafe Ixvotix.VideoLab.Native.VLDSImageDisplay._EventHandlerBase_ GetImageDisplayEventHandler(NativeRecordC* handle) {
+    internal static unsafe Ixvotix.VideoLab.Native.VLDSImageDisplay._EventHandlerBase_ GetImageDisplayEventHandler(DSImageDisplayEventHandlerRoot* handle) {
         Ixvotix.VideoLab.Native.VLDSImageDisplay._EventHandlerBase_ result;
         nint pointer = new System.IntPtr(*(int*)handle);
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)pointer;

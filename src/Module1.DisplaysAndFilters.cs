@@ -10,7 +10,7 @@ internal static unsafe void* ReleaseProgressEventCallback(Ixvotix.VideoLab.Nativ
 }
 
 internal static unsafe void InvokeProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* c, int P1, long P2, long P3, long P4) {
-  Module1.GetProgressEventTarget((NativeBufferRef*) (c)).Delegate(P1, P2, P3, P4);
+  Module1.GetProgressEventTarget((DSVideoPlayerProgressEventRoot*) (c)).Delegate(P1, P2, P3, P4);
 }
 
 internal static unsafe void* ReleaseVideoPlayerEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* c, uint h) {
@@ -20,7 +20,7 @@ internal static unsafe void* ReleaseVideoPlayerEventCallback(Ixvotix.VideoLab.Na
 }
 
 internal static unsafe void InvokeEventHandlerCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* c, int P1) {
-  Module1.GetEventHandlerTarget((NativeBufferList*) (c)).Delegate(P1);
+  Module1.GetEventHandlerTarget((DSVideoPlayerEventHandlerRoot*) (c)).Delegate(P1);
 }
 
 internal static unsafe void* ReleaseTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* c, uint h) {
@@ -30,17 +30,17 @@ internal static unsafe void* ReleaseTextCaptionEventCallback(Ixvotix.VideoLab.Na
 }
 
 internal static unsafe void InvokeTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* c, int P1, sbyte* P2) {
-  Module1.GetTextCaptionTarget((NativeFrameRef*) (c)).Delegate(P1, new string(P2));
+  Module1.GetTextCaptionTarget((DSVideoPlayerTextCaptionEventRoot*) (c)).Delegate(P1, new string(P2));
 }
 
-internal static unsafe NativeBufferRef* CreateProgressEventHandle(NativeBufferRef* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ t) {
+internal static unsafe DSVideoPlayerProgressEventRoot* CreateProgressEventHandle(DSVideoPlayerProgressEventRoot* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeBufferRef* CreateProgressEventHandle(NativeBufferRef* c, NativeBufferRef* r) {
+internal static unsafe DSVideoPlayerProgressEventRoot* CreateProgressEventHandle(DSVideoPlayerProgressEventRoot* c, DSVideoPlayerProgressEventRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -48,28 +48,28 @@ internal static unsafe NativeBufferRef* CreateProgressEventHandle(NativeBufferRe
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeProgressEventHandle(NativeBufferRef* c) {
+internal static unsafe void FreeProgressEventHandle(DSVideoPlayerProgressEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ GetProgressEventTarget(NativeBufferRef* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ GetProgressEventTarget(DSVideoPlayerProgressEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_ T;
   T = (Ixvotix.VideoLab.Native.VLDSVideoPlayer._ProgressEventBase_) (((GCHandle) (TempHandle)).Target);
   return T;
 }
 
-internal static unsafe NativeBufferList* CreateEventHandlerHandle(NativeBufferList* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ t) {
+internal static unsafe DSVideoPlayerEventHandlerRoot* CreateEventHandlerHandle(DSVideoPlayerEventHandlerRoot* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeBufferList* CreateEventHandlerHandle(NativeBufferList* c, NativeBufferList* r) {
+internal static unsafe DSVideoPlayerEventHandlerRoot* CreateEventHandlerHandle(DSVideoPlayerEventHandlerRoot* c, DSVideoPlayerEventHandlerRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -77,28 +77,28 @@ internal static unsafe NativeBufferList* CreateEventHandlerHandle(NativeBufferLi
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeEventHandlerHandle(NativeBufferList* c) {
+internal static unsafe void FreeEventHandlerHandle(DSVideoPlayerEventHandlerRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ GetEventHandlerTarget(NativeBufferList* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ GetEventHandlerTarget(DSVideoPlayerEventHandlerRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_ T;
   T = (Ixvotix.VideoLab.Native.VLDSVideoPlayer._EventHandlerBase_) (((GCHandle) (TempHandle)).Target);
   return T;
 }
 
-internal static unsafe NativeFrameRef* CreateTextCaptionHandle(NativeFrameRef* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ t) {
+internal static unsafe DSVideoPlayerTextCaptionEventRoot* CreateTextCaptionHandle(DSVideoPlayerTextCaptionEventRoot* c, Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeFrameRef* CreateTextCaptionHandle(NativeFrameRef* c, NativeFrameRef* r) {
+internal static unsafe DSVideoPlayerTextCaptionEventRoot* CreateTextCaptionHandle(DSVideoPlayerTextCaptionEventRoot* c, DSVideoPlayerTextCaptionEventRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -106,14 +106,14 @@ internal static unsafe NativeFrameRef* CreateTextCaptionHandle(NativeFrameRef* c
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeTextCaptionHandle(NativeFrameRef* c) {
+internal static unsafe void FreeTextCaptionHandle(DSVideoPlayerTextCaptionEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ GetTextCaptionTarget(NativeFrameRef* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ GetTextCaptionTarget(DSVideoPlayerTextCaptionEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_ T;
   T = (Ixvotix.VideoLab.Native.VLDSVideoPlayer._TextCaptionEventBase_) (((GCHandle) (TempHandle)).Target);
@@ -235,7 +235,7 @@ internal static unsafe void* ReleaseMouseMoveEventCallback(Ixvotix.VideoLab.Nati
 }
 
 internal static unsafe void InvokeMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* c, int P1, byte P2, int P3, int P4) {
-  Module1.GetMouseMoveEventTarget((NativeFilterRef*) (c)).Delegate(P1, P2, P3, P4);
+  Module1.GetMouseMoveEventTarget((PreviewMouseMoveEventRoot*) (c)).Delegate(P1, P2, P3, P4);
 }
 
 internal static unsafe void* ReleaseMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* c, uint h) {
@@ -245,17 +245,17 @@ internal static unsafe void* ReleaseMouseEventCallback(Ixvotix.VideoLab.Native.D
 }
 
 internal static unsafe void InvokeMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* c, int P1, int P2, byte P3, int P4, int P5) {
-  Module1.GetMouseEventTarget((NativeFilterList*) (c)).Delegate(P1, (Vcl.MouseButton) (P2), P3, P4, P5);
+  Module1.GetMouseEventTarget((PreviewMouseEventRoot*) (c)).Delegate(P1, (Vcl.MouseButton) (P2), P3, P4, P5);
 }
 
-internal static unsafe NativeFilterRef* CreateMouseMoveEventHandle(NativeFilterRef* c, Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ t) {
+internal static unsafe PreviewMouseMoveEventRoot* CreateMouseMoveEventHandle(PreviewMouseMoveEventRoot* c, Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeFilterRef* CreateMouseMoveEventHandle(NativeFilterRef* c, NativeFilterRef* r) {
+internal static unsafe PreviewMouseMoveEventRoot* CreateMouseMoveEventHandle(PreviewMouseMoveEventRoot* c, PreviewMouseMoveEventRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -263,28 +263,28 @@ internal static unsafe NativeFilterRef* CreateMouseMoveEventHandle(NativeFilterR
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeMouseMoveEventHandle(NativeFilterRef* c) {
+internal static unsafe void FreeMouseMoveEventHandle(PreviewMouseMoveEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ GetMouseMoveEventTarget(NativeFilterRef* c) {
+internal static unsafe Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ GetMouseMoveEventTarget(PreviewMouseMoveEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_ T;
   T = (Ixvotix.VideoLab.Native.DSPreviewProps._MouseMoveEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
   return T;
 }
 
-internal static unsafe NativeFilterList* CreateMouseEventHandle(NativeFilterList* c, Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ t) {
+internal static unsafe PreviewMouseEventRoot* CreateMouseEventHandle(PreviewMouseEventRoot* c, Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeFilterList* CreateMouseEventHandle(NativeFilterList* c, NativeFilterList* r) {
+internal static unsafe PreviewMouseEventRoot* CreateMouseEventHandle(PreviewMouseEventRoot* c, PreviewMouseEventRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -292,14 +292,14 @@ internal static unsafe NativeFilterList* CreateMouseEventHandle(NativeFilterList
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeMouseEventHandle(NativeFilterList* c) {
+internal static unsafe void FreeMouseEventHandle(PreviewMouseEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ GetMouseEventTarget(NativeFilterList* c) {
+internal static unsafe Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ GetMouseEventTarget(PreviewMouseEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_ T;
   T = (Ixvotix.VideoLab.Native.DSPreviewProps._MouseEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
@@ -337,7 +337,7 @@ internal static unsafe void* ReleaseFilterEventCallback(Ixvotix.VideoLab.Native.
 }
 
 internal static unsafe void InvokeFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* c, int P1) {
-  Module1.GetFilterEventTarget((NativeStreamRef*) (c)).Delegate(P1);
+  Module1.GetFilterEventTarget((GenericFilterEventHandlerRoot*) (c)).Delegate(P1);
 }
 
 internal static unsafe void* ReleaseStartNotifyCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* c, uint h) {
@@ -346,14 +346,14 @@ internal static unsafe void* ReleaseStartNotifyCallback(Ixvotix.VideoLab.Native.
   return c;
 }
 
-internal static unsafe NativeStreamRef* CreateFilterEventHandle(NativeStreamRef* c, Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ t) {
+internal static unsafe GenericFilterEventHandlerRoot* CreateFilterEventHandle(GenericFilterEventHandlerRoot* c, Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeStreamRef* CreateFilterEventHandle(NativeStreamRef* c, NativeStreamRef* r) {
+internal static unsafe GenericFilterEventHandlerRoot* CreateFilterEventHandle(GenericFilterEventHandlerRoot* c, GenericFilterEventHandlerRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -361,28 +361,28 @@ internal static unsafe NativeStreamRef* CreateFilterEventHandle(NativeStreamRef*
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeFilterEventHandle(NativeStreamRef* c) {
+internal static unsafe void FreeFilterEventHandle(GenericFilterEventHandlerRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ GetFilterEventTarget(NativeStreamRef* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ GetFilterEventTarget(GenericFilterEventHandlerRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_ T;
   T = (Ixvotix.VideoLab.Native.VLBasicGenericFilter._EventHandlerBase_) (((GCHandle) (TempHandle)).Target);
   return T;
 }
 
-internal static unsafe NativeStreamList* CreateStartNotifyHandle(NativeStreamList* c, Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ t) {
+internal static unsafe GenericFilterStartNotifyRoot* CreateStartNotifyHandle(GenericFilterStartNotifyRoot* c, Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeStreamList* CreateStartNotifyHandle(NativeStreamList* c, NativeStreamList* r) {
+internal static unsafe GenericFilterStartNotifyRoot* CreateStartNotifyHandle(GenericFilterStartNotifyRoot* c, GenericFilterStartNotifyRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -390,14 +390,14 @@ internal static unsafe NativeStreamList* CreateStartNotifyHandle(NativeStreamLis
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeStartNotifyHandle(NativeStreamList* c) {
+internal static unsafe void FreeStartNotifyHandle(GenericFilterStartNotifyRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ GetStartNotifyTarget(NativeStreamList* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ GetStartNotifyTarget(GenericFilterStartNotifyRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_ T;
   T = (Ixvotix.VideoLab.Native.VLBasicGenericFilter._StartNotifyBase_) (((GCHandle) (TempHandle)).Target);
@@ -459,7 +459,7 @@ internal static unsafe void* ReleaseCommonMouseMoveCallback(Ixvotix.VideoLab.Nat
 }
 
 internal static unsafe void InvokeCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* c, int P1, byte P2, int P3, int P4) {
-  Module1.GetCommonMouseMoveTarget((NativeSampleRef*) (c)).Delegate(P1, P2, P3, P4);
+  Module1.GetCommonMouseMoveTarget((CommonDisplayMouseMoveEventRoot*) (c)).Delegate(P1, P2, P3, P4);
 }
 
 internal static unsafe void* ReleaseCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* c, uint h) {
@@ -469,7 +469,7 @@ internal static unsafe void* ReleaseCommonMouseCallback(Ixvotix.VideoLab.Native.
 }
 
 internal static unsafe void InvokeCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* c, int P1, int P2, byte P3, int P4, int P5) {
-  Module1.GetCommonMouseEventTarget((NativeSampleList*) (c)).Delegate(P1, (Vcl.MouseButton) (P2), P3, P4, P5);
+  Module1.GetCommonMouseEventTarget((CommonDisplayMouseEventRoot*) (c)).Delegate(P1, (Vcl.MouseButton) (P2), P3, P4, P5);
 }
 
 internal static unsafe void* ReleaseCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* c, uint h) {
@@ -479,17 +479,17 @@ internal static unsafe void* ReleaseCommonEventCallback(Ixvotix.VideoLab.Native.
 }
 
 internal static unsafe void InvokeCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* c, int P1) {
-  Module1.GetCommonEventTarget((NativeTimerRef*) (c)).Delegate(P1);
+  Module1.GetCommonEventTarget((CommonDisplayEventHandlerRoot*) (c)).Delegate(P1);
 }
 
-internal static unsafe NativeSampleRef* CreateCommonMouseMoveHandle(NativeSampleRef* c, Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ t) {
+internal static unsafe CommonDisplayMouseMoveEventRoot* CreateCommonMouseMoveHandle(CommonDisplayMouseMoveEventRoot* c, Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeSampleRef* CreateCommonMouseMoveHandle(NativeSampleRef* c, NativeSampleRef* r) {
+internal static unsafe CommonDisplayMouseMoveEventRoot* CreateCommonMouseMoveHandle(CommonDisplayMouseMoveEventRoot* c, CommonDisplayMouseMoveEventRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -497,28 +497,28 @@ internal static unsafe NativeSampleRef* CreateCommonMouseMoveHandle(NativeSample
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeCommonMouseMoveHandle(NativeSampleRef* c) {
+internal static unsafe void FreeCommonMouseMoveHandle(CommonDisplayMouseMoveEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ GetCommonMouseMoveTarget(NativeSampleRef* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ GetCommonMouseMoveTarget(CommonDisplayMouseMoveEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_ T;
   T = (Ixvotix.VideoLab.Native.VLCommonDisplay._MouseMoveEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
   return T;
 }
 
-internal static unsafe NativeSampleList* CreateCommonMouseEventHandle(NativeSampleList* c, Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ t) {
+internal static unsafe CommonDisplayMouseEventRoot* CreateCommonMouseEventHandle(CommonDisplayMouseEventRoot* c, Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeSampleList* CreateCommonMouseEventHandle(NativeSampleList* c, NativeSampleList* r) {
+internal static unsafe CommonDisplayMouseEventRoot* CreateCommonMouseEventHandle(CommonDisplayMouseEventRoot* c, CommonDisplayMouseEventRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -526,28 +526,28 @@ internal static unsafe NativeSampleList* CreateCommonMouseEventHandle(NativeSamp
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeCommonMouseEventHandle(NativeSampleList* c) {
+internal static unsafe void FreeCommonMouseEventHandle(CommonDisplayMouseEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ GetCommonMouseEventTarget(NativeSampleList* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ GetCommonMouseEventTarget(CommonDisplayMouseEventRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_ T;
   T = (Ixvotix.VideoLab.Native.VLCommonDisplay._MouseEventHandlerBase_) (((GCHandle) (TempHandle)).Target);
   return T;
 }
 
-internal static unsafe NativeTimerRef* CreateCommonEventHandle(NativeTimerRef* c, Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ t) {
+internal static unsafe CommonDisplayEventHandlerRoot* CreateCommonEventHandle(CommonDisplayEventHandlerRoot* c, Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ t) {
   IntPtr TempHandle = (IntPtr) (GCHandle.Alloc(t));
   *((int*) (c)) = (int) (TempHandle);
   return c;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe NativeTimerRef* CreateCommonEventHandle(NativeTimerRef* c, NativeTimerRef* r) {
+internal static unsafe CommonDisplayEventHandlerRoot* CreateCommonEventHandle(CommonDisplayEventHandlerRoot* c, CommonDisplayEventHandlerRoot* r) {
   IntPtr TempHandle = (IntPtr) (*((int*) (r)));
   GCHandle Handle = (GCHandle) (TempHandle);
   *((int*) (c)) = (int) ((IntPtr) (GCHandle.Alloc(Handle.Target)));
@@ -555,14 +555,14 @@ internal static unsafe NativeTimerRef* CreateCommonEventHandle(NativeTimerRef* c
 }
 
 [System.Diagnostics.DebuggerStepThrough]
-internal static unsafe void FreeCommonEventHandle(NativeTimerRef* c) {
+internal static unsafe void FreeCommonEventHandle(CommonDisplayEventHandlerRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   GCHandle Handle = (GCHandle) (TempHandle);
   Handle.Free();
   *((int*) (c)) = (int) (IntPtr.Zero);
 }
 
-internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ GetCommonEventTarget(NativeTimerRef* c) {
+internal static unsafe Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ GetCommonEventTarget(CommonDisplayEventHandlerRoot* c) {
   IntPtr TempHandle = (IntPtr) (*((int*) (c)));
   Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_ T;
   T = (Ixvotix.VideoLab.Native.VLCommonDisplay._EventHandlerBase_) (((GCHandle) (TempHandle)).Target);

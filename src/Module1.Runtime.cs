@@ -231,38 +231,38 @@ internal partial class Module1
 
 	internal static unsafe void DestructProcessDataCallback(Ixvotix.VideoLab.Native.SLGenericFilter._CALLBACK_ProcessDataEvent_* callback)
 	{
-		FreeProcessDataHandle((NativeRefHandle*)callback);
-		FreeObjectHandle((NativeCopyHandle*)((byte*)callback + 4));
+		FreeProcessDataHandle((ProcessDataEventRoot*)callback);
+		FreeObjectHandle((SenderRoot*)((byte*)callback + 4));
 	}
 
 	internal static unsafe void DestructGenerateCallback(Ixvotix.VideoLab.Native.VLGenericGen._CALLBACK_GenerateEvent_* callback)
 	{
-		FreeGenerateHandle((NativeValueHolder*)callback);
-		FreeObjectHandle((NativeCopyHandle*)((byte*)callback + 4));
+		FreeGenerateHandle((GenerateEventRoot*)callback);
+		FreeObjectHandle((SenderRoot*)((byte*)callback + 4));
 	}
 
-	internal static unsafe void DestructAviLoggerErrorCallback(Ixvotix.VideoLab.Native.VLAVILogger._CALLBACK_ErrorEvent_* callback) { FreeErrorEventHandle((NativeSlotHandle*)callback); }
-	internal static unsafe void DestructProgressCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressHandle((NativeCounterHandle*)callback); }
-	internal static unsafe void DestructEventHandlerCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((NativeBufferHandle*)callback); }
-	internal static unsafe void DestructTextCaptionCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_TextCaptionEvent_* callback) { FreeTextCaptionHandle((NativeStreamHandle*)callback); }
-	internal static unsafe void DestructPlayerErrorCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ErrorEvent_* callback) { FreeErrorHandle((NativeFrameHandle*)callback); }
-	internal static unsafe void DestructCaptureErrorCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_ErrorEvent_* callback) { FreeCaptureErrorHandle((NativeSourceHandle*)callback); }
-	internal static unsafe void DestructCaptureWarningCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_WarningEvent_* callback) { FreeWarningHandle((NativeSinkHandle*)callback); }
-	internal static unsafe void DestructCaptureStatusCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_CaptureStatusEvent_* callback) { FreeCaptureStatusHandle((NativeTimerHandle*)callback); }
-	internal static unsafe void DestructVideoSourceEventCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_EventHandler_* callback) { FreeVideoSourceEventHandle((NativeRecordA*)callback); }
-	internal static unsafe void DestructRawCaptionDataCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_OnRawCaptionData_* callback) { FreeRawCaptionDataHandle((NativeRecordB*)callback); }
-	internal static unsafe void DestructImageDisplayEventCallback(Ixvotix.VideoLab.Native.VLDSImageDisplay._CALLBACK_EventHandler_* callback) { FreeImageDisplayEventHandle((NativeRecordC*)callback); }
-	internal static unsafe void DestructProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressEventHandle((NativeBufferRef*)callback); }
-	internal static unsafe void DestructVideoPlayerEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((NativeBufferList*)callback); }
-	internal static unsafe void DestructTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* callback) { FreeTextCaptionHandle((NativeFrameRef*)callback); }
-	internal static unsafe void DestructMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* callback) { FreeMouseMoveEventHandle((NativeFilterRef*)callback); }
-	internal static unsafe void DestructMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* callback) { FreeMouseEventHandle((NativeFilterList*)callback); }
-	internal static unsafe void DestructFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* callback) { FreeFilterEventHandle((NativeStreamRef*)callback); }
-	internal static unsafe void DestructStartNotifyCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* callback) { FreeStartNotifyHandle((NativeStreamList*)callback); }
-	internal static unsafe void DestructCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* callback) { FreeCommonMouseMoveHandle((NativeSampleRef*)callback); }
-	internal static unsafe void DestructCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* callback) { FreeCommonMouseEventHandle((NativeSampleList*)callback); }
-	internal static unsafe void DestructCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* callback) { FreeCommonEventHandle((NativeTimerRef*)callback); }
-	internal static unsafe void DestructLoggerProgressCallback(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* callback) { FreeHandle((NativeKeyFrameRef*)callback); }
+	internal static unsafe void DestructAviLoggerErrorCallback(Ixvotix.VideoLab.Native.VLAVILogger._CALLBACK_ErrorEvent_* callback) { FreeErrorEventHandle((AVILoggerErrorEventRoot*)callback); }
+	internal static unsafe void DestructProgressCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressHandle((AVIPlayerProgressEventRoot*)callback); }
+	internal static unsafe void DestructEventHandlerCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((AVIPlayerEventHandlerRoot*)callback); }
+	internal static unsafe void DestructTextCaptionCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_TextCaptionEvent_* callback) { FreeTextCaptionHandle((AVIPlayerTextCaptionEventRoot*)callback); }
+	internal static unsafe void DestructPlayerErrorCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ErrorEvent_* callback) { FreeErrorHandle((AVIPlayerErrorEventRoot*)callback); }
+	internal static unsafe void DestructCaptureErrorCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_ErrorEvent_* callback) { FreeCaptureErrorHandle((CaptureErrorEventRoot*)callback); }
+	internal static unsafe void DestructCaptureWarningCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_WarningEvent_* callback) { FreeWarningHandle((CaptureWarningEventRoot*)callback); }
+	internal static unsafe void DestructCaptureStatusCallback(Ixvotix.VideoLab.Native.VLCapture._CALLBACK_CaptureStatusEvent_* callback) { FreeCaptureStatusHandle((CaptureStatusEventRoot*)callback); }
+	internal static unsafe void DestructVideoSourceEventCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_EventHandler_* callback) { FreeVideoSourceEventHandle((DSCaptureEventHandlerRoot*)callback); }
+	internal static unsafe void DestructRawCaptionDataCallback(Ixvotix.VideoLab.Native.VLDSCapture._CALLBACK_OnRawCaptionData_* callback) { FreeRawCaptionDataHandle((DSCaptureRawCaptionDataRoot*)callback); }
+	internal static unsafe void DestructImageDisplayEventCallback(Ixvotix.VideoLab.Native.VLDSImageDisplay._CALLBACK_EventHandler_* callback) { FreeImageDisplayEventHandle((DSImageDisplayEventHandlerRoot*)callback); }
+	internal static unsafe void DestructProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* callback) { FreeProgressEventHandle((DSVideoPlayerProgressEventRoot*)callback); }
+	internal static unsafe void DestructVideoPlayerEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* callback) { FreeEventHandlerHandle((DSVideoPlayerEventHandlerRoot*)callback); }
+	internal static unsafe void DestructTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* callback) { FreeTextCaptionHandle((DSVideoPlayerTextCaptionEventRoot*)callback); }
+	internal static unsafe void DestructMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* callback) { FreeMouseMoveEventHandle((PreviewMouseMoveEventRoot*)callback); }
+	internal static unsafe void DestructMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* callback) { FreeMouseEventHandle((PreviewMouseEventRoot*)callback); }
+	internal static unsafe void DestructFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* callback) { FreeFilterEventHandle((GenericFilterEventHandlerRoot*)callback); }
+	internal static unsafe void DestructStartNotifyCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* callback) { FreeStartNotifyHandle((GenericFilterStartNotifyRoot*)callback); }
+	internal static unsafe void DestructCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* callback) { FreeCommonMouseMoveHandle((CommonDisplayMouseMoveEventRoot*)callback); }
+	internal static unsafe void DestructCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* callback) { FreeCommonMouseEventHandle((CommonDisplayMouseEventRoot*)callback); }
+	internal static unsafe void DestructCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* callback) { FreeCommonEventHandle((CommonDisplayEventHandlerRoot*)callback); }
+	internal static unsafe void DestructLoggerProgressCallback(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* callback) { FreeLoggerProgressHandle((CommonLoggerProgressEventRoot*)callback); }
 
 	// The module's static registrations: each class's static registration object names the class.
 

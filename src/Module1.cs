@@ -335,7 +335,7 @@ internal partial class Module1
 		FacetList = created;
 	}
 
-	internal static unsafe NativeValue* AssignBa(NativeValue* target, NativeValue* source)
+	internal static unsafe NativeValue* AssignNativeValue(NativeValue* target, NativeValue* source)
 	{
 		return target;
 	}
@@ -595,7 +595,7 @@ internal partial class Module1
 	internal static unsafe void ProcessDataNativeCallback(Ixvotix.VideoLab.Native.SLGenericFilter._CALLBACK_ProcessDataEvent_* callback, int Sender, TSLUniVCBufferProxy* BufferIn, TSLUniVCBufferProxy* BufferOut, int* SendOutputData)
 	{
 		Ixvotix.VideoLab.VideoProcessDataEventArgs args = new Ixvotix.VideoLab.VideoProcessDataEventArgs(new Ixvotix.VideoLab.VideoBuffer(BufferIn), new Ixvotix.VideoLab.VideoBuffer(BufferOut), *SendOutputData != 0);
-		GetProcessDataEvent((NativeRefHandle*)callback).Invoke(GetObjectHandleTarget((NativeCopyHandle*)((byte*)callback + 4)), args);
+		GetProcessDataEvent((ProcessDataEventRoot*)callback).Invoke(GetObjectHandleTarget((SenderRoot*)((byte*)callback + 4)), args);
 		*SendOutputData = args.SendOutputData ? 1 : 0;
 	}
 
@@ -609,13 +609,13 @@ internal partial class Module1
 		return (void*)callback;
 	}
 
-	internal static unsafe NativeRefHandle* CreateProcessDataHandle(NativeRefHandle* handle, Ixvotix.VideoLab.VideoProcessDataEvent handler)
+	internal static unsafe ProcessDataEventRoot* CreateProcessDataHandle(ProcessDataEventRoot* handle, Ixvotix.VideoLab.VideoProcessDataEvent handler)
 	{
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(handler);
 		return handle;
 	}
 
-	internal static unsafe NativeRefHandle* CopyProcessDataHandle(NativeRefHandle* handle, NativeRefHandle* source)
+	internal static unsafe ProcessDataEventRoot* CopyProcessDataHandle(ProcessDataEventRoot* handle, ProcessDataEventRoot* source)
 	{
 		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
@@ -623,26 +623,26 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeProcessDataHandle(NativeRefHandle* handle)
+	internal static unsafe void FreeProcessDataHandle(ProcessDataEventRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		gcHandle.Free();
 		*(IntPtr*)handle = IntPtr.Zero;
 	}
 
-	internal static unsafe Ixvotix.VideoLab.VideoProcessDataEvent GetProcessDataEvent(NativeRefHandle* handle)
+	internal static unsafe Ixvotix.VideoLab.VideoProcessDataEvent GetProcessDataEvent(ProcessDataEventRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		return (Ixvotix.VideoLab.VideoProcessDataEvent)gcHandle.Target;
 	}
 
-	internal static unsafe NativeCopyHandle* CreateObjectHandle(NativeCopyHandle* handle, object target)
+	internal static unsafe SenderRoot* CreateObjectHandle(SenderRoot* handle, object target)
 	{
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(target);
 		return handle;
 	}
 
-	internal static unsafe NativeCopyHandle* CopyObjectHandle(NativeCopyHandle* handle, NativeCopyHandle* source)
+	internal static unsafe SenderRoot* CopyObjectHandle(SenderRoot* handle, SenderRoot* source)
 	{
 		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
@@ -650,14 +650,14 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeObjectHandle(NativeCopyHandle* handle)
+	internal static unsafe void FreeObjectHandle(SenderRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		gcHandle.Free();
 		*(IntPtr*)handle = IntPtr.Zero;
 	}
 
-	internal static unsafe object GetObjectHandleTarget(NativeCopyHandle* handle)
+	internal static unsafe object GetObjectHandleTarget(SenderRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		return gcHandle.Target;
@@ -676,7 +676,7 @@ internal partial class Module1
 	internal static unsafe void GenerateNativeCallback(Ixvotix.VideoLab.Native.VLGenericGen._CALLBACK_GenerateEvent_* callback, int Sender, TSLUniVCBufferProxy* BufferOut, int* Populated, int* Finished)
 	{
 		Ixvotix.VideoLab.VideoGenerateEventArgs args = new Ixvotix.VideoLab.VideoGenerateEventArgs(new Ixvotix.VideoLab.VideoBuffer(BufferOut), *Populated != 0, *Finished != 0);
-		GetGenerateEvent((NativeValueHolder*)callback).Invoke(GetObjectHandleTarget((NativeCopyHandle*)((byte*)callback + 4)), args);
+		GetGenerateEvent((GenerateEventRoot*)callback).Invoke(GetObjectHandleTarget((SenderRoot*)((byte*)callback + 4)), args);
 		*Populated = args.Populated ? 1 : 0;
 		*Finished = args.Finished ? 1 : 0;
 	}
@@ -691,13 +691,13 @@ internal partial class Module1
 		return (void*)callback;
 	}
 
-	internal static unsafe NativeValueHolder* CreateGenerateHandle(NativeValueHolder* handle, Ixvotix.VideoLab.VideoGenerateEvent handler)
+	internal static unsafe GenerateEventRoot* CreateGenerateHandle(GenerateEventRoot* handle, Ixvotix.VideoLab.VideoGenerateEvent handler)
 	{
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(handler);
 		return handle;
 	}
 
-	internal static unsafe NativeValueHolder* CopyGenerateHandle(NativeValueHolder* handle, NativeValueHolder* source)
+	internal static unsafe GenerateEventRoot* CopyGenerateHandle(GenerateEventRoot* handle, GenerateEventRoot* source)
 	{
 		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
@@ -705,14 +705,14 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeGenerateHandle(NativeValueHolder* handle)
+	internal static unsafe void FreeGenerateHandle(GenerateEventRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		gcHandle.Free();
 		*(IntPtr*)handle = IntPtr.Zero;
 	}
 
-	internal static unsafe Ixvotix.VideoLab.VideoGenerateEvent GetGenerateEvent(NativeValueHolder* handle)
+	internal static unsafe Ixvotix.VideoLab.VideoGenerateEvent GetGenerateEvent(GenerateEventRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		return (Ixvotix.VideoLab.VideoGenerateEvent)gcHandle.Target;
@@ -822,13 +822,13 @@ internal partial class Module1
 		return (void*)callback;
 	}
 
-	internal static unsafe NativeSlotHandle* CreateErrorEventHandle(NativeSlotHandle* handle, Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_ handler)
+	internal static unsafe AVILoggerErrorEventRoot* CreateErrorEventHandle(AVILoggerErrorEventRoot* handle, Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_ handler)
 	{
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(handler);
 		return handle;
 	}
 
-	internal static unsafe NativeSlotHandle* CopyErrorEventHandle(NativeSlotHandle* handle, NativeSlotHandle* source)
+	internal static unsafe AVILoggerErrorEventRoot* CopyErrorEventHandle(AVILoggerErrorEventRoot* handle, AVILoggerErrorEventRoot* source)
 	{
 		GCHandle sourceHandle = (GCHandle)(*(IntPtr*)source);
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(sourceHandle.Target);
@@ -836,21 +836,21 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeErrorEventHandle(NativeSlotHandle* handle)
+	internal static unsafe void FreeErrorEventHandle(AVILoggerErrorEventRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		gcHandle.Free();
 		*(IntPtr*)handle = IntPtr.Zero;
 	}
 
-	internal static unsafe Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_ GetErrorEventBase(NativeSlotHandle* handle)
+	internal static unsafe Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_ GetErrorEventBase(AVILoggerErrorEventRoot* handle)
 	{
 		GCHandle gcHandle = (GCHandle)(*(IntPtr*)handle);
 		return (Ixvotix.VideoLab.Native.VLAVILogger._ErrorEventBase_)gcHandle.Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe NativeCopyHandle* CreateNullObjectHandle(NativeCopyHandle* handle)
+	internal static unsafe SenderRoot* CreateNullObjectHandle(SenderRoot* handle)
 	{
 		*(IntPtr*)handle = (IntPtr)GCHandle.Alloc(null);
 		return handle;
@@ -900,7 +900,7 @@ internal partial class Module1
 
 	internal static unsafe void OnProgressNativeCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_ProgressEvent_* callback, int P1, long P2, long P3, long P4)
 	{
-		GetProgressEvent((NativeCounterHandle*)callback).Delegate(P1, P2, P3, P4);
+		GetProgressEvent((AVIPlayerProgressEventRoot*)callback).Delegate(P1, P2, P3, P4);
 	}
 
 	internal static unsafe void* ReleaseEventHandlerCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback, uint flags)
@@ -915,6 +915,6 @@ internal partial class Module1
 
 	internal static unsafe void OnEventHandlerNativeCallback(Ixvotix.VideoLab.Native.VLAVIPlayer._CALLBACK_EventHandler_* callback, int P1)
 	{
-		GetEventHandler((NativeBufferHandle*)callback).Delegate(P1);
+		GetEventHandler((AVIPlayerEventHandlerRoot*)callback).Delegate(P1);
 	}
 }

@@ -19,90 +19,90 @@ public struct TSLVCSimpleComplexBuffer { }
 public struct TSLUniVCBufferProxy { }
 public struct HBITMAP__ { }
 
-// Slots that keep a GCHandle for native code (gcroot), as NativeBufferRef does.
+// Slots that keep a GCHandle for native code (gcroot), as DSVideoPlayerProgressEventRoot does.
 
 [StructLayout(LayoutKind.Sequential)]
 internal struct GcHandleSlot { IntPtr handle; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct NativeRefHandle {
+internal struct ProcessDataEventRoot {
 	IntPtr handle;
-	[SpecialName] public static unsafe void CopyFrom(NativeRefHandle* target, NativeRefHandle* source) { Module1.CopyProcessDataHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeRefHandle* target) { Module1.FreeProcessDataHandle(target); }
+	[SpecialName] public static unsafe void CopyFrom(ProcessDataEventRoot* target, ProcessDataEventRoot* source) { Module1.CopyProcessDataHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(ProcessDataEventRoot* target) { Module1.FreeProcessDataHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct NativeCopyHandle {
+internal struct SenderRoot {
 	IntPtr handle;
-	[SpecialName] public static unsafe void CopyFrom(NativeCopyHandle* target, NativeCopyHandle* source) { Module1.CopyObjectHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeCopyHandle* target) { Module1.FreeObjectHandle(target); }
+	[SpecialName] public static unsafe void CopyFrom(SenderRoot* target, SenderRoot* source) { Module1.CopyObjectHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(SenderRoot* target) { Module1.FreeObjectHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct NativeValueHolder {
+internal struct GenerateEventRoot {
 	IntPtr handle;
-	[SpecialName] public static unsafe void CopyFrom(NativeValueHolder* target, NativeValueHolder* source) { Module1.CopyGenerateHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeValueHolder* target) { Module1.FreeGenerateHandle(target); }
+	[SpecialName] public static unsafe void CopyFrom(GenerateEventRoot* target, GenerateEventRoot* source) { Module1.CopyGenerateHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(GenerateEventRoot* target) { Module1.FreeGenerateHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct NativeSlotHandle {
+internal struct AVILoggerErrorEventRoot {
 	IntPtr handle;
-	[SpecialName] public static unsafe void CopyFrom(NativeSlotHandle* target, NativeSlotHandle* source) { Module1.CopyErrorEventHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeSlotHandle* target) { Module1.FreeErrorEventHandle(target); }
+	[SpecialName] public static unsafe void CopyFrom(AVILoggerErrorEventRoot* target, AVILoggerErrorEventRoot* source) { Module1.CopyErrorEventHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(AVILoggerErrorEventRoot* target) { Module1.FreeErrorEventHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeCounterHandle {
-	[SpecialName] public static unsafe void CopyFrom(NativeCounterHandle* target, NativeCounterHandle* source) { Module1.CopyProgressHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeCounterHandle* target) { Module1.FreeProgressHandle(target); }
+internal struct AVIPlayerProgressEventRoot {
+	[SpecialName] public static unsafe void CopyFrom(AVIPlayerProgressEventRoot* target, AVIPlayerProgressEventRoot* source) { Module1.CopyProgressHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(AVIPlayerProgressEventRoot* target) { Module1.FreeProgressHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeBufferHandle {
-	[SpecialName] public static unsafe void CopyFrom(NativeBufferHandle* target, NativeBufferHandle* source) { Module1.CopyEventHandlerHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeBufferHandle* target) { Module1.FreeEventHandlerHandle(target); }
+internal struct AVIPlayerEventHandlerRoot {
+	[SpecialName] public static unsafe void CopyFrom(AVIPlayerEventHandlerRoot* target, AVIPlayerEventHandlerRoot* source) { Module1.CopyEventHandlerHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(AVIPlayerEventHandlerRoot* target) { Module1.FreeEventHandlerHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeStreamHandle {
-	[SpecialName] public static unsafe void CopyFrom(NativeStreamHandle* target, NativeStreamHandle* source) { Module1.CopyTextCaptionHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeStreamHandle* target) { Module1.FreeTextCaptionHandle(target); }
+internal struct AVIPlayerTextCaptionEventRoot {
+	[SpecialName] public static unsafe void CopyFrom(AVIPlayerTextCaptionEventRoot* target, AVIPlayerTextCaptionEventRoot* source) { Module1.CopyTextCaptionHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(AVIPlayerTextCaptionEventRoot* target) { Module1.FreeTextCaptionHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeFrameHandle {
-	[SpecialName] public static unsafe void CopyFrom(NativeFrameHandle* target, NativeFrameHandle* source) { Module1.CopyErrorHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeFrameHandle* target) { Module1.FreeErrorHandle(target); }
+internal struct AVIPlayerErrorEventRoot {
+	[SpecialName] public static unsafe void CopyFrom(AVIPlayerErrorEventRoot* target, AVIPlayerErrorEventRoot* source) { Module1.CopyErrorHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(AVIPlayerErrorEventRoot* target) { Module1.FreeErrorHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeSourceHandle {
-	[SpecialName] public static unsafe void CopyFrom(NativeSourceHandle* target, NativeSourceHandle* source) { Module1.CopyCaptureErrorHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeSourceHandle* target) { Module1.FreeCaptureErrorHandle(target); }
+internal struct CaptureErrorEventRoot {
+	[SpecialName] public static unsafe void CopyFrom(CaptureErrorEventRoot* target, CaptureErrorEventRoot* source) { Module1.CopyCaptureErrorHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(CaptureErrorEventRoot* target) { Module1.FreeCaptureErrorHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeSinkHandle {
-	[SpecialName] public static unsafe void CopyFrom(NativeSinkHandle* target, NativeSinkHandle* source) { Module1.CopyWarningHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeSinkHandle* target) { Module1.FreeWarningHandle(target); }
+internal struct CaptureWarningEventRoot {
+	[SpecialName] public static unsafe void CopyFrom(CaptureWarningEventRoot* target, CaptureWarningEventRoot* source) { Module1.CopyWarningHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(CaptureWarningEventRoot* target) { Module1.FreeWarningHandle(target); }
 }
 
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeTimerHandle {
-	[SpecialName] public static unsafe void CopyFrom(NativeTimerHandle* target, NativeTimerHandle* source) { Module1.CopyCaptureStatusHandle(target, source); }
-	[SpecialName] public static unsafe void Destroy(NativeTimerHandle* target) { Module1.FreeCaptureStatusHandle(target); }
+internal struct CaptureStatusEventRoot {
+	[SpecialName] public static unsafe void CopyFrom(CaptureStatusEventRoot* target, CaptureStatusEventRoot* source) { Module1.CopyCaptureStatusHandle(target, source); }
+	[SpecialName] public static unsafe void Destroy(CaptureStatusEventRoot* target) { Module1.FreeCaptureStatusHandle(target); }
 }
 
 // The C++ runtime's types that Module1 names.

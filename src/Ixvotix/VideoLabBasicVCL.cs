@@ -491,7 +491,7 @@ internal unsafe partial class Module1
         }
         return _c_result;
     }
-    internal static void* ReleaseHandle(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* _c_this, uint __flags)
+    internal static void* ReleaseLoggerProgressCallback(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* _c_this, uint __flags)
     {
         DestructLoggerProgressCallback(_c_this);
         if ((__flags & 1) != 0)
@@ -503,9 +503,9 @@ internal unsafe partial class Module1
     }
     internal static void InvokeProgressEvent(Ixvotix.VideoLab.Native.VLCommonLogger._CALLBACK_LoggerProgressEvent_* _c_this, int P1, long P2)
     {
-        GetProgressEventTarget((NativeKeyFrameRef*)_c_this).Delegate(P1, P2);
+        GetProgressEventTarget((CommonLoggerProgressEventRoot*)_c_this).Delegate(P1, P2);
     }
-    internal static NativeKeyFrameRef* AllocateHandle(NativeKeyFrameRef* _c_this, Ixvotix.VideoLab.Native.VLCommonLogger._LoggerProgressEventBase_ t)
+    internal static CommonLoggerProgressEventRoot* CreateLoggerProgressHandle(CommonLoggerProgressEventRoot* _c_this, Ixvotix.VideoLab.Native.VLCommonLogger._LoggerProgressEventBase_ t)
     {
         var _s_t = t;
         IntPtr h = (IntPtr)GCHandle.Alloc(_s_t);
@@ -513,7 +513,7 @@ internal unsafe partial class Module1
         return _c_this;
     }
     [SpecialName]
-    internal static NativeKeyFrameRef* CopyHandle(NativeKeyFrameRef* _c_this, NativeKeyFrameRef* r)
+    internal static CommonLoggerProgressEventRoot* CopyLoggerProgressHandle(CommonLoggerProgressEventRoot* _c_this, CommonLoggerProgressEventRoot* r)
     {
         IntPtr _local = new IntPtr(*((int*)r));
         GCHandle g = (GCHandle)_local;
@@ -522,14 +522,14 @@ internal unsafe partial class Module1
         return _c_this;
     }
     [DebuggerStepThrough]
-    internal static void FreeHandle(NativeKeyFrameRef* _c_this)
+    internal static void FreeLoggerProgressHandle(CommonLoggerProgressEventRoot* _c_this)
     {
         IntPtr _local = new IntPtr(*((int*)_c_this));
         GCHandle h = (GCHandle)_local;
         h.Free();
         *((int*)_c_this) = 0;
     }
-    internal static Ixvotix.VideoLab.Native.VLCommonLogger._LoggerProgressEventBase_ GetProgressEventTarget(NativeKeyFrameRef* _c_this)
+    internal static Ixvotix.VideoLab.Native.VLCommonLogger._LoggerProgressEventBase_ GetProgressEventTarget(CommonLoggerProgressEventRoot* _c_this)
     {
         Ixvotix.VideoLab.Native.VLCommonLogger._LoggerProgressEventBase_ _c_result;
         IntPtr _local = new IntPtr(*((int*)_c_this));
@@ -1040,6 +1040,6 @@ internal struct NativeValue
     [SpecialName]
     public static unsafe void CopyFrom(NativeValue* _c_this, NativeValue* h)
     {
-        Module1.AssignBa(_c_this, h);
+        Module1.AssignNativeValue(_c_this, h);
     }
 }

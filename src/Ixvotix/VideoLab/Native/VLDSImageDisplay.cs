@@ -226,17 +226,17 @@ namespace Ixvotix.VideoLab {
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeRecordA
+internal struct DSCaptureEventHandlerRoot
 {
     
     [SpecialName]
-    public unsafe static void CopyFrom(NativeRecordA* destination, NativeRecordA* source)
+    public unsafe static void CopyFrom(DSCaptureEventHandlerRoot* destination, DSCaptureEventHandlerRoot* source)
     {
         Module1.CopyVideoSourceEventHandle(destination, source);
     }
     
     [SpecialName]
-    public unsafe static void Destroy(NativeRecordA* record)
+    public unsafe static void Destroy(DSCaptureEventHandlerRoot* record)
     {
         Module1.FreeVideoSourceEventHandle(record);
     }
@@ -246,17 +246,17 @@ internal struct NativeRecordA
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [DebugInfoInPDB]
-internal struct NativeRecordB
+internal struct DSCaptureRawCaptionDataRoot
 {
     
     [SpecialName]
-    public unsafe static void CopyFrom(NativeRecordB* destination, NativeRecordB* source)
+    public unsafe static void CopyFrom(DSCaptureRawCaptionDataRoot* destination, DSCaptureRawCaptionDataRoot* source)
     {
         Module1.CopyRawCaptionDataHandle(destination, source);
     }
     
     [SpecialName]
-    public unsafe static void Destroy(NativeRecordB* record)
+    public unsafe static void Destroy(DSCaptureRawCaptionDataRoot* record)
     {
         Module1.FreeRawCaptionDataHandle(record);
     }

@@ -31,17 +31,17 @@ public class TVLDSVideoLogger {
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [DebugInfoInPDB]
-internal struct NativeRecordC
+internal struct DSImageDisplayEventHandlerRoot
 {
     
     [SpecialName]
-    public unsafe static void CopyFrom(NativeRecordC* destination, NativeRecordC* source)
+    public unsafe static void CopyFrom(DSImageDisplayEventHandlerRoot* destination, DSImageDisplayEventHandlerRoot* source)
     {
         Module1.CopyImageDisplayEventHandle(destination, source);
     }
     
     [SpecialName]
-    public unsafe static void Destroy(NativeRecordC* record)
+    public unsafe static void Destroy(DSImageDisplayEventHandlerRoot* record)
     {
         Module1.FreeImageDisplayEventHandle(record);
     }

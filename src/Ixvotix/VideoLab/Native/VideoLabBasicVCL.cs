@@ -205,15 +205,15 @@ namespace Ixvotix.VideoLab.Native {
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
 [System.Runtime.CompilerServices.NativeCppClass()]
-internal struct NativeBufferRef {
+internal struct DSVideoPlayerProgressEventRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeBufferRef* target, NativeBufferRef* source) {
+	public static unsafe void CopyFrom(DSVideoPlayerProgressEventRoot* target, DSVideoPlayerProgressEventRoot* source) {
 		Module1.CreateProgressEventHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeBufferRef* target) {
+	public static unsafe void Destroy(DSVideoPlayerProgressEventRoot* target) {
 		Module1.FreeProgressEventHandle(target);
 	}
 }
@@ -222,15 +222,15 @@ internal struct NativeBufferRef {
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
 [System.Runtime.CompilerServices.NativeCppClass()]
-internal struct NativeBufferList {
+internal struct DSVideoPlayerEventHandlerRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeBufferList* target, NativeBufferList* source) {
+	public static unsafe void CopyFrom(DSVideoPlayerEventHandlerRoot* target, DSVideoPlayerEventHandlerRoot* source) {
 		Module1.CreateEventHandlerHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeBufferList* target) {
+	public static unsafe void Destroy(DSVideoPlayerEventHandlerRoot* target) {
 		Module1.FreeEventHandlerHandle(target);
 	}
 }
@@ -239,15 +239,15 @@ internal struct NativeBufferList {
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
 [System.Runtime.CompilerServices.NativeCppClass()]
-internal struct NativeFrameRef {
+internal struct DSVideoPlayerTextCaptionEventRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeFrameRef* target, NativeFrameRef* source) {
+	public static unsafe void CopyFrom(DSVideoPlayerTextCaptionEventRoot* target, DSVideoPlayerTextCaptionEventRoot* source) {
 		Module1.CreateTextCaptionHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeFrameRef* target) {
+	public static unsafe void Destroy(DSVideoPlayerTextCaptionEventRoot* target) {
 		Module1.FreeTextCaptionHandle(target);
 	}
 }
@@ -340,15 +340,15 @@ namespace Ixvotix.VideoLab.Native {
 [System.Runtime.CompilerServices.NativeCppClass()]
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
-internal struct NativeFilterRef {
+internal struct PreviewMouseMoveEventRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeFilterRef* target, NativeFilterRef* source) {
+	public static unsafe void CopyFrom(PreviewMouseMoveEventRoot* target, PreviewMouseMoveEventRoot* source) {
 		Module1.CreateMouseMoveEventHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeFilterRef* target) {
+	public static unsafe void Destroy(PreviewMouseMoveEventRoot* target) {
 		Module1.FreeMouseMoveEventHandle(target);
 	}
 }
@@ -357,15 +357,15 @@ internal struct NativeFilterRef {
 [System.Runtime.CompilerServices.NativeCppClass()]
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
-internal struct NativeFilterList {
+internal struct PreviewMouseEventRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeFilterList* target, NativeFilterList* source) {
+	public static unsafe void CopyFrom(PreviewMouseEventRoot* target, PreviewMouseEventRoot* source) {
 		Module1.CreateMouseEventHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeFilterList* target) {
+	public static unsafe void Destroy(PreviewMouseEventRoot* target) {
 		Module1.FreeMouseEventHandle(target);
 	}
 }
@@ -403,15 +403,15 @@ namespace Ixvotix.VideoLab.Native {
 [System.Runtime.CompilerServices.NativeCppClass()]
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
-internal struct NativeStreamRef {
+internal struct GenericFilterEventHandlerRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeStreamRef* target, NativeStreamRef* source) {
+	public static unsafe void CopyFrom(GenericFilterEventHandlerRoot* target, GenericFilterEventHandlerRoot* source) {
 		Module1.CreateFilterEventHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeStreamRef* target) {
+	public static unsafe void Destroy(GenericFilterEventHandlerRoot* target) {
 		Module1.FreeFilterEventHandle(target);
 	}
 }
@@ -420,15 +420,15 @@ internal struct NativeStreamRef {
 [System.Runtime.CompilerServices.NativeCppClass()]
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
-internal struct NativeStreamList {
+internal struct GenericFilterStartNotifyRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeStreamList* target, NativeStreamList* source) {
+	public static unsafe void CopyFrom(GenericFilterStartNotifyRoot* target, GenericFilterStartNotifyRoot* source) {
 		Module1.CreateStartNotifyHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeStreamList* target) {
+	public static unsafe void Destroy(GenericFilterStartNotifyRoot* target) {
 		Module1.FreeStartNotifyHandle(target);
 	}
 }
@@ -496,15 +496,15 @@ namespace Ixvotix.VideoLab.Native {
 [Microsoft.VisualC.MiscellaneousBits(65)]
 [Microsoft.VisualC.DebugInfoInPDB()]
 [System.Runtime.CompilerServices.NativeCppClass()]
-internal struct NativeSampleRef {
+internal struct CommonDisplayMouseMoveEventRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeSampleRef* target, NativeSampleRef* source) {
+	public static unsafe void CopyFrom(CommonDisplayMouseMoveEventRoot* target, CommonDisplayMouseMoveEventRoot* source) {
 		Module1.CreateCommonMouseMoveHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeSampleRef* target) {
+	public static unsafe void Destroy(CommonDisplayMouseMoveEventRoot* target) {
 		Module1.FreeCommonMouseMoveHandle(target);
 	}
 }
@@ -513,15 +513,15 @@ internal struct NativeSampleRef {
 [Microsoft.VisualC.MiscellaneousBits(65)]
 [System.Runtime.CompilerServices.NativeCppClass()]
 [Microsoft.VisualC.DebugInfoInPDB()]
-internal struct NativeSampleList {
+internal struct CommonDisplayMouseEventRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeSampleList* target, NativeSampleList* source) {
+	public static unsafe void CopyFrom(CommonDisplayMouseEventRoot* target, CommonDisplayMouseEventRoot* source) {
 		Module1.CreateCommonMouseEventHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeSampleList* target) {
+	public static unsafe void Destroy(CommonDisplayMouseEventRoot* target) {
 		Module1.FreeCommonMouseEventHandle(target);
 	}
 }
@@ -530,15 +530,15 @@ internal struct NativeSampleList {
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
 [System.Runtime.CompilerServices.NativeCppClass()]
-internal struct NativeTimerRef {
+internal struct CommonDisplayEventHandlerRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeTimerRef* target, NativeTimerRef* source) {
+	public static unsafe void CopyFrom(CommonDisplayEventHandlerRoot* target, CommonDisplayEventHandlerRoot* source) {
 		Module1.CreateCommonEventHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeTimerRef* target) {
+	public static unsafe void Destroy(CommonDisplayEventHandlerRoot* target) {
 		Module1.FreeCommonEventHandle(target);
 	}
 }
@@ -632,16 +632,16 @@ namespace Ixvotix.VideoLab.Native {
 [System.Runtime.CompilerServices.NativeCppClass()]
 [Microsoft.VisualC.DebugInfoInPDB()]
 [Microsoft.VisualC.MiscellaneousBits(65)]
-internal struct NativeKeyFrameRef {
+internal struct CommonLoggerProgressEventRoot {
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void CopyFrom(NativeKeyFrameRef* target, NativeKeyFrameRef* source) {
-		Module1.CopyHandle(target, source);
+	public static unsafe void CopyFrom(CommonLoggerProgressEventRoot* target, CommonLoggerProgressEventRoot* source) {
+		Module1.CopyLoggerProgressHandle(target, source);
 	}
 	
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
-	public static unsafe void Destroy(NativeKeyFrameRef* target) {
-		Module1.FreeHandle(target);
+	public static unsafe void Destroy(CommonLoggerProgressEventRoot* target) {
+		Module1.FreeLoggerProgressHandle(target);
 	}
 }
 

@@ -1,7 +1,7 @@
 /*
  * Backs a .NET logger progress handler whose Delegate receives an int and a 64-bit long, and owns
  * the matching native dispatcher. Unlike the other event bases, this one releases the pointer with
- * Module1.ReleaseHandle. The release happens either in ClearReff after the named event is unset or
+ * Module1.ReleaseLoggerProgressCallback. The release happens either in ClearReff after the named event is unset or
  * in Dispose.
  */
 namespace Ixvotix.VideoLab.Native.VLCommonLogger
@@ -25,7 +25,7 @@ namespace Ixvotix.VideoLab.Native.VLCommonLogger
 			{
 				_CALLBACK_LoggerProgressEvent_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
-					Module1.ReleaseHandle( LFunctionAddr, 1u );
+					Module1.ReleaseLoggerProgressCallback( LFunctionAddr, 1u );
 				_m_Dispatcher = null;
 			}
 		}
@@ -39,7 +39,7 @@ namespace Ixvotix.VideoLab.Native.VLCommonLogger
 			{
 				_CALLBACK_LoggerProgressEvent_* LFunctionAddr = _m_Dispatcher;
 				if( LFunctionAddr != null )
-					Module1.ReleaseHandle( LFunctionAddr, 1u );
+					Module1.ReleaseLoggerProgressCallback( LFunctionAddr, 1u );
 			}
 			_m_Dispatcher = null;
 		}
