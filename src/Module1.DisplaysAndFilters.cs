@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 partial class Module1 {
 
 internal static unsafe void* ReleaseProgressEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_ProgressEvent_* c, uint h) {
-  Module1.DestructProgressEventCallback(c);
+  DestructProgressEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -14,7 +14,7 @@ internal static unsafe void InvokeProgressEventCallback(Ixvotix.VideoLab.Native.
 }
 
 internal static unsafe void* ReleaseVideoPlayerEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_EventHandler_* c, uint h) {
-  Module1.DestructVideoPlayerEventCallback(c);
+  DestructVideoPlayerEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -24,7 +24,7 @@ internal static unsafe void InvokeEventHandlerCallback(Ixvotix.VideoLab.Native.V
 }
 
 internal static unsafe void* ReleaseTextCaptionEventCallback(Ixvotix.VideoLab.Native.VLDSVideoPlayer._CALLBACK_TextCaptionEvent_* c, uint h) {
-  Module1.DestructTextCaptionEventCallback(c);
+  DestructTextCaptionEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -126,10 +126,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSVideoPreviewDock.TLPCom
 }
 
 internal static unsafe int ResolveDSVideoPreviewDockFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonDisplayFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveCommonDisplayFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplay.TLPCompRegisterClass__* RegisterImageDisplayClass(Ixvotix.VideoLab.Native.Call.TVLImageDisplay.TLPCompRegisterClass__* c) {
@@ -138,10 +136,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplay.TLPCompRegis
 }
 
 internal static unsafe int ResolveImageDisplayClassFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonImageDisplayFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveCommonImageDisplayFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplayLayer.TLPCompRegisterClass__* RegisterImageDisplayLayerClass(Ixvotix.VideoLab.Native.Call.TVLImageDisplayLayer.TLPCompRegisterClass__* c) {
@@ -150,10 +146,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLImageDisplayLayer.TLPComp
 }
 
 internal static unsafe int ResolveImageDisplayLayerFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayClassFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveImageDisplayClassFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicImageDisplayElement.TLPCompRegisterClass__* RegisterBasicImageDisplayElementClass(Ixvotix.VideoLab.Native.Call.TVLBasicImageDisplayElement.TLPCompRegisterClass__* c) {
@@ -162,10 +156,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicImageDisplayElement.
 }
 
 internal static unsafe int ResolveExternalImageDisplayFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveImageDisplayClassFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveImageDisplayClassFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayElement.TLPCompRegisterClass__* RegisterExternalImageDisplayElementClass(Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayElement.TLPCompRegisterClass__* c) {
@@ -174,10 +166,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayEleme
 }
 
 internal static unsafe int ResolveExternalImageDisplayElementFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveExternalImageDisplayFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveExternalImageDisplayFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayMatrixLayer.TLPCompRegisterClass__* RegisterExternalImageDisplayMatrixLayerClass(Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayMatrixLayer.TLPCompRegisterClass__* c) {
@@ -186,10 +176,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLExternalImageDisplayMatri
 }
 
 internal static unsafe int ResolveExternalImageDisplayMatrixLayerFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveExternalImageDisplayFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveExternalImageDisplayFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSBasicVideoPreview.TLPCompRegisterClass__* RegisterDSBasicVideoPreviewClass(Ixvotix.VideoLab.Native.Call.TVLDSBasicVideoPreview.TLPCompRegisterClass__* c) {
@@ -198,10 +186,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSBasicVideoPreview.TLPCo
 }
 
 internal static unsafe int ResolveDSBasicVideoPreviewFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : 0);
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result;
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSVideoPreview.TLPCompRegisterClass__* RegisterDSVideoPreviewClass(Ixvotix.VideoLab.Native.Call.TVLDSVideoPreview.TLPCompRegisterClass__* c) {
@@ -210,10 +196,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDSVideoPreview.TLPCompReg
 }
 
 internal static unsafe int ResolveDSVideoPreviewFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveDSBasicVideoPreviewFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveDSBasicVideoPreviewFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TALDSAudioPreview.TLPCompRegisterClass__* RegisterDSAudioPreviewClass(Ixvotix.VideoLab.Native.Call.TALDSAudioPreview.TLPCompRegisterClass__* c) {
@@ -222,14 +206,12 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TALDSAudioPreview.TLPCompReg
 }
 
 internal static unsafe int ResolveDSAudioPreviewFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : 0);
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result;
 }
 
 internal static unsafe void* ReleaseMouseMoveEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseMoveEventHandler_* c, uint h) {
-  Module1.DestructMouseMoveEventCallback(c);
+  DestructMouseMoveEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -239,7 +221,7 @@ internal static unsafe void InvokeMouseMoveEventCallback(Ixvotix.VideoLab.Native
 }
 
 internal static unsafe void* ReleaseMouseEventCallback(Ixvotix.VideoLab.Native.DSPreviewProps._CALLBACK_MouseEventHandler_* c, uint h) {
-  Module1.DestructMouseEventCallback(c);
+  DestructMouseEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -312,10 +294,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicGenericFilter.TLPCom
 }
 
 internal static unsafe int ResolveBasicGenericFilterFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonFilterFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveCommonFilterFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicStartGenericFilter.TLPCompRegisterClass__* RegisterBasicStartGenericFilterClass(Ixvotix.VideoLab.Native.Call.TVLBasicStartGenericFilter.TLPCompRegisterClass__* c) {
@@ -324,14 +304,12 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicStartGenericFilter.T
 }
 
 internal static unsafe int ResolveBasicStartGenericFilterFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveBasicGenericFilterFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveBasicGenericFilterFunction(function_name);
 }
 
 internal static unsafe void* ReleaseFilterEventCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_EventHandler_* c, uint h) {
-  Module1.DestructFilterEventCallback(c);
+  DestructFilterEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -341,7 +319,7 @@ internal static unsafe void InvokeFilterEventCallback(Ixvotix.VideoLab.Native.VL
 }
 
 internal static unsafe void* ReleaseStartNotifyCallback(Ixvotix.VideoLab.Native.VLBasicGenericFilter._CALLBACK_StartNotify_* c, uint h) {
-  Module1.DestructStartNotifyCallback(c);
+  DestructStartNotifyCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -410,10 +388,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBasicGenericGen.TLPCompRe
 }
 
 internal static unsafe int ResolveBasicGenericGenFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonGenFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveCommonGenFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBitmap.TLPCompRegisterClass__* RegisterBitmapClass(Ixvotix.VideoLab.Native.Call.TVLBitmap.TLPCompRegisterClass__* c) {
@@ -422,10 +398,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLBitmap.TLPCompRegisterCla
 }
 
 internal static unsafe int ResolveBitmapFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveLibraryFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveLibraryFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonDisplay.TLPCompRegisterClass__* RegisterCommonDisplayClass(Ixvotix.VideoLab.Native.Call.TVLCommonDisplay.TLPCompRegisterClass__* c) {
@@ -434,10 +408,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonDisplay.TLPCompRegi
 }
 
 internal static unsafe int ResolveCommonDisplayFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveLibraryFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveLibraryFunction(function_name);
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonImageDisplay.TLPCompRegisterClass__* RegisterCommonImageDisplayClass(Ixvotix.VideoLab.Native.Call.TVLCommonImageDisplay.TLPCompRegisterClass__* c) {
@@ -446,14 +418,12 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonImageDisplay.TLPCom
 }
 
 internal static unsafe int ResolveCommonImageDisplayFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : Module1.ResolveCommonDisplayFunction(function_name));
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result != 0 ? Result : ResolveCommonDisplayFunction(function_name);
 }
 
 internal static unsafe void* ReleaseCommonMouseMoveCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseMoveEventHandler_* c, uint h) {
-  Module1.DestructCommonMouseMoveCallback(c);
+  DestructCommonMouseMoveCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -463,7 +433,7 @@ internal static unsafe void InvokeCommonMouseMoveCallback(Ixvotix.VideoLab.Nativ
 }
 
 internal static unsafe void* ReleaseCommonMouseCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_MouseEventHandler_* c, uint h) {
-  Module1.DestructCommonMouseCallback(c);
+  DestructCommonMouseCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -473,7 +443,7 @@ internal static unsafe void InvokeCommonMouseCallback(Ixvotix.VideoLab.Native.VL
 }
 
 internal static unsafe void* ReleaseCommonEventCallback(Ixvotix.VideoLab.Native.VLCommonDisplay._CALLBACK_EventHandler_* c, uint h) {
-  Module1.DestructCommonEventCallback(c);
+  DestructCommonEventCallback(c);
   if ((h & 1) != 0) delete(c);
   return c;
 }
@@ -575,10 +545,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLTransparency.TLPCompRegis
 }
 
 internal static unsafe int ResolveTransparencyFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : 0);
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result;
 }
 
 internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonFilter.TLPCompRegisterClass__* RegisterCommonFilterClass(Ixvotix.VideoLab.Native.Call.TVLCommonFilter.TLPCompRegisterClass__* c) {
@@ -587,10 +555,8 @@ internal static unsafe Ixvotix.VideoLab.Native.Call.TVLCommonFilter.TLPCompRegis
 }
 
 internal static unsafe int ResolveCommonFilterFunction(sbyte* function_name) {
-  int TempResult;
-  int Result = VCL_GetFunction(Module1.GetLibraryHandle(), function_name);
-  TempResult = (int) ((Result != 0)?Result : 0);
-  return TempResult;
+  int Result = VCL_GetFunction(GetLibraryHandle(), function_name);
+  return Result;
 }
 
 }
